@@ -1,0 +1,302 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.ComponentModel;
+using System.Collections.Specialized;
+using System.Linq;
+using Xamarin.Forms;
+using Xamarin.Forms.Internals;
+
+namespace DevExpress.XamarinForms.DataForm {
+    class DataFormDataSource : IDisposable {
+        readonly DataFormView dataForm;
+        IDataFormGenerator generator;
+
+        public int ViewsCount => dataForm.Items.Count;
+        IList<DataFormGroup> VisibleGroups => dataForm.VisibleGroups;
+        Dictionary<string, SortedList<DataFormItem>> GroupToItems => dataForm.GroupToItems;
+
+        internal delegate void ItemsChangedEventHandler(object sender, NotifyCollectionChangedEventArgs e);
+        internal event ItemsChangedEventHandler DataFormItemsChanged;
+
+        static readonly Comparer<DataFormGroup> groupsComparer = Comparer<DataFormGroup>.Create(
+            (first, second) => first.Order - second.Order);
+
+        static readonly Comparer<DataFormItem> itemsComparer = Comparer<DataFormItem>.Create(
+            (first, second) => {
+                if (first.RowOrder == -1) return 1;
+                if (second.RowOrder == -1) return -1;
+
+                return first.RowOrder == second.RowOrder
+                    ? first.ItemOrderInRow - second.ItemOrderInRow
+                    : first.RowOrder - second.RowOrder;
+            });
+
+        public DataFormDataSource(DataFormView dataForm) {
+            this.dataForm = dataForm;
+            this.dataForm.PropertyChanging += DataFormOnPropertyChanging;
+            this.dataForm.PropertyChanged += DataFormOnPropertyChanged;
+
+            ResetGenerator();
+            SubscribeItems(dataForm.Items);
+            SubscribeGroups(dataForm.Groups);
+            ItemsAutoGeneration(this.dataForm);
+            ResetItemsDataProvider();
+            GenerateGroups();
+        }
+
+        public IList<DataFormGroup> GetGroups() {
+            return VisibleGroups;
+        }
+
+        public DataFormGroup GetGroup(int index) {
+            if(index < 0 || index >= VisibleGroups.Count) return null;
+            return VisibleGroups[index];
+        }
+
+        public DataFormGroup GetGroup(string groupName) {
+            return VisibleGroups.FirstOrDefault(g => g.GroupName == groupName);
+        } 
+        public int GetGroupSize(string groupName) {
+            return GetGroupItems(groupName)?.Count ?? 0;
+        }
+
+        public DataFormItem GetGroupItem(string groupName, int index) {
+            return GetGroupItems(groupName)?[index];
+        }
+
+        public SortedList<DataFormItem> GetGroupItems(string groupName) {
+            if(GroupToItems.TryGetValue(groupName, out var items)) {
+                return items;
+            }
+            return null;
+        }
+
+        public int GetGroupIndex(string groupName) {
+            return VisibleGroups.IndexOf(i => i.GroupName == groupName);
+        }
+
+        public IReadOnlyCollection<string> KnownFieldNames() {
+            return dataForm.Items?.Select(i => i.FieldName).ToList();
+        }
+
+        public DataFormItem GetItem(int groupIndex, int itemIndex) {
+            return dataForm?.GetItem(groupIndex, itemIndex);
+        }
+
+        public bool IsLastItemInLine(DataFormItem item) {
+            var group = GroupToItems[GetGroupName(item)];
+            var itemIndex = group.IndexOf(item);
+            if(itemIndex == group.Count - 1) {
+                return true;
+            } else {
+                return item.RowOrder == -1 || group[itemIndex + 1].RowOrder != item.RowOrder;
+            }
+        }
+
+        public void SortGroupOfItem(DataFormItem item) {
+            if(item == null) return;
+
+            string key = string.IsNullOrEmpty(item.GroupName) ? DataFormGroup.DefaultGroupName : item.GroupName;
+            GroupToItems[key]?.Sort();
+        }
+
+        public void Dispose() {
+            if(generator != null) generator.OnItemGenerated -= GeneratorOnOnItemGenerated;
+
+            if(dataForm != null) {
+                dataForm.PropertyChanging -= DataFormOnPropertyChanging;
+                dataForm.PropertyChanged -= DataFormOnPropertyChanged;
+
+                UnsubscribeItems(dataForm.Items);
+                UnsubscribeGroups(dataForm.Groups);
+            }
+
+            VisibleGroups.Clear();
+            GroupToItems.Clear();
+        }
+
+        public void ReOrderGroups() {
+            var sortedGroups = dataForm.Groups.OrderBy(g => g, groupsComparer);
+            VisibleGroups.Clear();
+            foreach(var group in sortedGroups)
+                VisibleGroups.Add(group);
+        }
+
+        void ResetItemsDataProvider() {
+            generator.ResetItemsDataProvider(dataForm);
+        }
+
+        void ItemsAutoGeneration(DataFormView dataForm) {
+            if(!dataForm.IsAutoGenerationEnabled) {
+                dataForm.ItemsInternal.MergeAutoGeneratedItems(null);
+                return;
+            }
+            dataForm.ItemsInternal.MergeAutoGeneratedItems(generator.GetAutogeneratedProperties());
+        }
+
+        void ResetGenerator() {
+            if(generator != null) generator.OnItemGenerated -= GeneratorOnOnItemGenerated;
+
+            generator = DataFormGeneratorProvider.Get(dataForm.DataObject);
+
+            generator.OnItemGenerated += GeneratorOnOnItemGenerated;
+        }
+
+        void GeneratorOnOnItemGenerated(object sender, DataFormPropertyGenerationEventArgs e) {
+            dataForm.RaiseGeneratePropertyItem(e.Item);
+        }
+
+        void GenerateGroups() {
+            UnsubscribeGroups(dataForm.Groups);
+            dataForm.GroupsInternal.BeginUpdate();
+            foreach(DataFormItem item in dataForm.Items) {
+                if(item == null) {
+                    continue;
+                }
+
+                var groupName = item.GetGroupName();
+                if(dataForm.Groups.Any(g => g.GroupName == groupName)) {
+                    continue;
+                }
+
+                DataFormGroup dataFormGroup;
+                if(groupName == DataFormGroup.DefaultGroupName)
+                    dataFormGroup = DataFormGroup.DefaultGroup();
+                else
+                    dataFormGroup = new DataFormGroup(GetGroupName(item));
+
+                dataForm.Groups.Add(dataFormGroup);
+            }
+            ReOrderGroups();
+            dataForm.GroupsInternal.EndUpdate();
+            SubscribeGroups(dataForm.Groups);
+        }
+
+        void ChangeItemsGroup(IList oldItems, IList newItems) {
+            if(oldItems == null || oldItems.Count <= 0) return;
+            if(newItems == null || newItems.Count <= 0 || newItems.Count != oldItems.Count) return;
+            IList itemsForRemove = new System.Collections.Generic.List<DataFormItem>();
+            IList itemsForAdd = new System.Collections.Generic.List<DataFormItem>();
+            for(int i = 0; i < oldItems.Count; i++) {
+                var oldItem = (DataFormItem) oldItems[i];
+                var newItem = (DataFormItem) newItems[i];
+                if(oldItem.FieldName != newItem.FieldName) {
+                    itemsForRemove.Add(oldItem);
+                    itemsForAdd.Add(newItem);
+                }
+            }
+            RemoveItemsFromCache(itemsForRemove);
+            AddItemsToCache(itemsForAdd);
+        }
+
+        string GetGroupName(DataFormItem item) {
+            if(item == null) return null;
+            if(string.IsNullOrEmpty(item.GroupName)) return DataFormGroup.DefaultGroupName;
+            return item.GroupName;
+        }
+
+        void AddItemsToCache(IList itemsForAdd) {
+            if(itemsForAdd == null || itemsForAdd.Count <= 0) return;
+            foreach(DataFormItem group in itemsForAdd) {
+                string key = GetGroupName(group);
+                if(!GroupToItems.TryGetValue(key, out SortedList<DataFormItem> dataFormItems)) {
+                    GroupToItems[key] = dataFormItems = new SortedList<DataFormItem>(itemsComparer);
+                }
+                dataFormItems.Add(group);
+            }
+        }
+
+        void RemoveItemsFromCache(IList itemsForRemove) {
+            foreach(DataFormItem field in itemsForRemove) {
+                if(GroupToItems.TryGetValue(GetGroupName(field), out SortedList<DataFormItem> dataFormItems)) {
+                    dataFormItems.Remove(field);
+                }
+            }
+        }
+
+        void ResetItemsCache() {
+            GroupToItems.Clear();
+            AddItemsToCache(dataForm.Items);
+        }
+
+        void SubscribeItems(ObservableCollection<DataFormItem> items) {
+            if(items != null) items.CollectionChanged += ItemsOnCollectionChanged;
+        }
+
+        void UnsubscribeItems(ObservableCollection<DataFormItem> items) {
+            if(items != null) items.CollectionChanged -= ItemsOnCollectionChanged;
+        }
+
+        void SubscribeGroups(ObservableCollection<DataFormGroup> groups) {
+            if(groups != null) groups.CollectionChanged += GroupsOnCollectionChanged;
+        }
+
+        void UnsubscribeGroups(ObservableCollection<DataFormGroup> groups) {
+            if(groups != null) groups.CollectionChanged -= GroupsOnCollectionChanged;
+        }
+
+        void DataFormOnPropertyChanged(object sender, PropertyChangedEventArgs e) {
+            var propName = e.PropertyName;
+            if(propName == nameof(DataFormView.DataObject)) {
+                HandleDataObjectChanged();
+            } else if(propName == nameof(DataFormView.IsAutoGenerationEnabled)) {
+                ItemsAutoGeneration(dataForm);
+            } else if(propName == nameof(DataFormView.Items)) {
+                SubscribeItems(dataForm.Items);
+            } else if(propName == nameof(DataFormView.Groups)) {
+                SubscribeGroups(dataForm.Groups);
+                GenerateGroups();
+            }
+        }
+
+        void HandleDataObjectChanged() {
+            bool itemsSetIsClass = generator.AreDataObjectsHasSameTypes(dataForm.DataObject);
+            ResetGenerator();
+            if(!itemsSetIsClass) {
+                ItemsAutoGeneration(dataForm);
+                return;
+            }
+
+            ResetItemsDataProvider();
+            dataForm.ResetEditors();
+        }
+
+        void DataFormOnPropertyChanging(object sender, PropertyChangingEventArgs e) {
+            switch(e.PropertyName) {
+                case nameof(DataFormView.Items):
+                    UnsubscribeItems(dataForm.Items);
+                    break;
+                case nameof(DataFormView.Groups):
+                    UnsubscribeGroups(dataForm.Groups);
+                    break;
+            }
+        }
+
+        void ItemsOnCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) {
+            GenerateGroups();
+            ResetItemsDataProvider();
+            switch(e.Action) {
+                case NotifyCollectionChangedAction.Reset:
+                    ResetItemsCache();
+                    break;
+                case NotifyCollectionChangedAction.Add:
+                    AddItemsToCache(e.NewItems);
+                    break;
+                case NotifyCollectionChangedAction.Remove:
+                    RemoveItemsFromCache(e.OldItems);
+                    break;
+                case NotifyCollectionChangedAction.Replace:
+                    ChangeItemsGroup(e.OldItems, e.NewItems);
+                    break;
+            }
+
+            DataFormItemsChanged?.Invoke(sender, e);
+        }
+
+        void GroupsOnCollectionChanged(object sender, NotifyCollectionChangedEventArgs e) {
+            GenerateGroups();
+        }
+    }
+}

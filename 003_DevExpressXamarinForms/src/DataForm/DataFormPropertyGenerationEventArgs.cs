@@ -1,0 +1,11 @@
+using System;
+
+namespace DevExpress.XamarinForms.DataForm {
+    public class DataFormPropertyGenerationEventArgs : EventArgs {
+        public DataFormItem Item { get; }
+
+        public DataFormPropertyGenerationEventArgs(DataFormItem item) {
+            Item = item;
+        }
+    }
+}
