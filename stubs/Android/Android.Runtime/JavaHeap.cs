@@ -256,7 +256,6 @@ namespace Android.Runtime {
                 if(owner.Values.TryGetValue(name, out var value))
                     return (IntPtr)value;
                 var constant = Allocate(type);
-                constant.Text = null;
                 constant.Values["name"] = NewString(name);
                 owner.Values[name] = constant.Handle;
                 return constant.Handle;
