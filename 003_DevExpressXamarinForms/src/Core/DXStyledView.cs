@@ -1,0 +1,10 @@
+using DevExpress.XamarinForms.Core.Themes;
+using Xamarin.Forms;
+
+namespace DevExpress.XamarinForms.Core {
+    public abstract class DXStyledView<TStyles> : View where TStyles : ResourceDictionary, new() {
+        static DXStyledView() {
+            ThemeManager.RegisterStyles(new TStyles());
+        }
+    }
+}
