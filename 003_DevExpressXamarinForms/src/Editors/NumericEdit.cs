@@ -39,8 +39,8 @@ namespace DevExpress.XamarinForms.Editors {
         /// listener to the new ImageSource and detach it from the old one through OnIconChanged, so
         /// later changes inside the image source reach the renderer.
         /// </summary>
-        public static readonly BindableProperty UpIconProperty = builder.Create(t => t.UpIcon).WithDefaultValue(default(ImageSource)).WhenChanged((e, o, n) => e.OnIconChanged(o, n, e.OnDownIconPropertyChanged)).AsProperty();
-        public static readonly BindableProperty DownIconProperty = builder.Create(t => t.DownIcon).WithDefaultValue(default(ImageSource)).WhenChanged((e, o, n) => e.OnIconChanged(o, n, e.OnUpIconPropertyChanged)).AsProperty();
+        public static readonly BindableProperty UpIconProperty = builder.Create(t => t.UpIcon).WithDefaultValue(default(ImageSource)).WhenChanged((e, o, n) => e.OnIconChanged(o, n, e.OnUpIconPropertyChanged)).AsProperty();
+        public static readonly BindableProperty DownIconProperty = builder.Create(t => t.DownIcon).WithDefaultValue(default(ImageSource)).WhenChanged((e, o, n) => e.OnIconChanged(o, n, e.OnDownIconPropertyChanged)).AsProperty();
         public static readonly BindableProperty IsUpDownIconVisibleProperty = builder.Register(t => t.IsUpDownIconVisible).WithDefaultValue(false).AsProperty();
         public static readonly BindableProperty DownIconColorProperty = builder.Register(t => t.DownIconColor).AsProperty();
         public static readonly BindableProperty UpIconColorProperty = builder.Register(t => t.UpIconColor).AsProperty();

@@ -1,0 +1,4 @@
+namespace DevExpress.XamarinForms.Editors.Native {
+    static class EditorsNative {
+    }
+}

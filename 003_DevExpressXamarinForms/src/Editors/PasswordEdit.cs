@@ -1,0 +1,4 @@
+namespace DevExpress.XamarinForms.Editors {
+    public partial class PasswordEdit : TextEditBase {
+    }
+}

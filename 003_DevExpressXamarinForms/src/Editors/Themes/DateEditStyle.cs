@@ -1,0 +1,5 @@
+namespace DevExpress.XamarinForms.Editors.Themes {
+    public partial class DateEditStyle : EditBaseStyle {
+        public DateEditStyle(DateEdit owner) : base(owner) { }
+    }
+}
