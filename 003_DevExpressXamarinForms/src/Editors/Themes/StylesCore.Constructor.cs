@@ -1,3 +1,7 @@
+using Xamarin.Forms.Xaml;
+
+[assembly: XamlResourceId("DevExpress.XamarinForms.Themes.StylesCore.xaml", "Themes/StylesCore.xaml", typeof(DevExpress.XamarinForms.Editors.Themes.StylesCore))]
+
 namespace DevExpress.XamarinForms.Editors.Themes {
     public partial class StylesCore {
         public StylesCore() {
