@@ -3,8 +3,8 @@ using Xamarin.Forms;
 
 namespace DevExpress.XamarinForms.Core {
     public abstract class DXStyledView<TStyles> : View where TStyles : ResourceDictionary, new() {
-        static DXStyledView() {
-            ThemeManager.RegisterStyles(new TStyles());
+        protected DXStyledView() {
+            ThemeManager.RegisterStyles<TStyles>();
         }
     }
 }

@@ -4,7 +4,7 @@ using DevExpress.XamarinForms.Editors.Themes;
 namespace DevExpress.XamarinForms.Core {
     public static class Initializer {
         public static void Init() {
-            ThemeManager.RegisterStyles(new StylesCore());
+            ThemeManager.RegisterStyles<StylesCore>();
         }
     }
 }

@@ -7,12 +7,12 @@ namespace DevExpress.XamarinForms.Core.Themes {
     public static class ThemeManager {
         static readonly List<ResourceDictionary> styleDictionaries = new List<ResourceDictionary>();
 
-        internal static void RegisterStyles(ResourceDictionary styles) {
+        internal static void RegisterStyles<TStyles>() where TStyles : ResourceDictionary, new() {
             lock(styleDictionaries) {
                 foreach(ResourceDictionary registered in styleDictionaries)
-                    if(registered.GetType() == styles.GetType())
+                    if(registered.GetType() == typeof(TStyles))
                         return;
-                styleDictionaries.Add(styles);
+                styleDictionaries.Add(new TStyles());
             }
         }
 
