@@ -130,7 +130,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
         /// </summary>
         protected override void OnIconPropertyChanged(object sender, IconPropertyChangedArgs e) {
             switch (e.IconType) {
-            case IconType.SubmitIcon:
+            case IconType.Submit:
                 UpdateSubmitIcon();
                 break;
             default:
@@ -214,10 +214,10 @@ namespace DevExpress.XamarinForms.Editors.Android {
                 reason = AutoCompleteEditTextChangeReason.SuggestionChosen;
                 Controller.SetValueFromRenderer(AutoCompleteEdit.ChosenSuggestionPropertyKey, null);
                 break;
-            case Xamarin.Android.Editors.AutoCompleteTextChangeReason.Programmed:
-                reason = AutoCompleteEditTextChangeReason.ProgrammableChange;
+            case Xamarin.Android.Editors.AutoCompleteTextChangeReason.ProgrammaticChange:
+                reason = AutoCompleteEditTextChangeReason.ProgrammaticChange;
                 break;
-            case Xamarin.Android.Editors.AutoCompleteTextChangeReason.Other:
+            case Xamarin.Android.Editors.AutoCompleteTextChangeReason.UserInput:
                 reason = AutoCompleteEditTextChangeReason.UserInput;
                 Controller.SetValueFromRenderer(AutoCompleteEdit.ChosenSuggestionPropertyKey, null);
                 break;
@@ -373,7 +373,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
         /// mode leaves it to IsLoadingInProgress.
         /// </summary>
         void UpdateLoadingProgressMode() {
-            Control.ManageLoadingAutomatically = (Element.LoadingProgressMode == LoadingProgressMode.Automatic);
+            Control.ManageLoadingAutomatically = (Element.LoadingProgressMode == LoadingProgressMode.Auto);
         }
         /// <summary>
         /// When the built font equals Font.Default, typeface and size are reset to null so the

@@ -332,10 +332,10 @@ namespace DevExpress.XamarinForms.Editors.Android {
         }
         public static DevExpress.Xamarin.Android.Editors.CheckBoxPosition ToNative(this DevExpress.XamarinForms.Editors.CheckBoxPosition value) {
             switch(value) {
-                case DevExpress.XamarinForms.Editors.CheckBoxPosition.Left:
-                    return DevExpress.Xamarin.Android.Editors.CheckBoxPosition.Left;
-                case DevExpress.XamarinForms.Editors.CheckBoxPosition.Right:
-                    return DevExpress.Xamarin.Android.Editors.CheckBoxPosition.Right;
+                case DevExpress.XamarinForms.Editors.CheckBoxPosition.Start:
+                    return DevExpress.Xamarin.Android.Editors.CheckBoxPosition.Start;
+                case DevExpress.XamarinForms.Editors.CheckBoxPosition.End:
+                    return DevExpress.Xamarin.Android.Editors.CheckBoxPosition.End;
                 case DevExpress.XamarinForms.Editors.CheckBoxPosition.Top:
                     return DevExpress.Xamarin.Android.Editors.CheckBoxPosition.Top;
                 case DevExpress.XamarinForms.Editors.CheckBoxPosition.Bottom:
@@ -351,8 +351,8 @@ namespace DevExpress.XamarinForms.Editors.Android {
         public static GravityFlags GetCheckboxGravity(DevExpress.XamarinForms.Editors.CheckBoxPosition position, global::Xamarin.Forms.TextAlignment alignment) {
             GravityFlags hr, vr;
             switch(position) {
-                case DevExpress.XamarinForms.Editors.CheckBoxPosition.Left:
-                case DevExpress.XamarinForms.Editors.CheckBoxPosition.Right:
+                case DevExpress.XamarinForms.Editors.CheckBoxPosition.Start:
+                case DevExpress.XamarinForms.Editors.CheckBoxPosition.End:
                     hr = GravityFlags.Start;
                     switch(alignment) {
                         case global::Xamarin.Forms.TextAlignment.Start:

@@ -576,10 +576,10 @@ namespace DevExpress.XamarinForms.Editors.Android {
             Control.SuspendRender();
             switch(Element.BoxMode) {
                 case BoxMode.Outlined:
-                    Control.BorderMode = DevExpress.Xamarin.Android.Editors.BorderMode.Outline;
+                    Control.BorderMode = DevExpress.Xamarin.Android.Editors.BorderMode.Outlined;
                     break;
                 case BoxMode.Filled:
-                    Control.BorderMode = DevExpress.Xamarin.Android.Editors.BorderMode.None;
+                    Control.BorderMode = DevExpress.Xamarin.Android.Editors.BorderMode.Filled;
                     break;
                 default:
                     // Only Outlined and Filled are supported. Any other value throws.

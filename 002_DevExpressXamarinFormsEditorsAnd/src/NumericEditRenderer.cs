@@ -11,15 +11,14 @@ namespace DevExpress.XamarinForms.Editors.Android {
 
 
 	/// <summary>
-	/// Maps the shared alignment enum to the native one. Right maps to Start and Left maps to End,
-	/// so the native side reads the values in the opposite direction from their names.
+	/// Maps the shared alignment enum to the native one of the same member names.
 	/// </summary>
 	public static class ToAndroidExtensions {
 		public static AndroidUpDownIconAlignment ToAndroid(this UpDownIconAlignment alignment) {
 			switch (alignment) {
-				case UpDownIconAlignment.Right:
+				case UpDownIconAlignment.Start:
 					return AndroidUpDownIconAlignment.Start;
-				case UpDownIconAlignment.Left:
+				case UpDownIconAlignment.End:
 					return AndroidUpDownIconAlignment.End;
 				case UpDownIconAlignment.Both:
 					return AndroidUpDownIconAlignment.Both;
@@ -176,10 +175,10 @@ namespace DevExpress.XamarinForms.Editors.Android {
 		}
 		protected override void OnIconPropertyChanged(object sender, IconPropertyChangedArgs e) {
 			switch(e.IconType) {
-				case IconType.Up:
+				case IconType.IncValue:
 					UpdateUpIcon();
 					return;
-				case IconType.Down:
+				case IconType.DecValue:
 					UpdateDownIcon();
 					return;
 				default:

@@ -34,8 +34,8 @@ namespace DevExpress.XamarinForms.Editors.Android {
 
 		protected override void OnIconPropertyChanged(object sender, IconPropertyChangedArgs e) {
 			switch(e.IconType) {
-				case IconType.ShowPasswordIcon:
-				case IconType.HidePasswordIcon:
+				case IconType.ShowPassword:
+				case IconType.HidePassword:
 					UpdatePasswordIcon();
 					break;
 				default:

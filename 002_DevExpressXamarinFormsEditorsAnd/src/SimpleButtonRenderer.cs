@@ -325,10 +325,10 @@ namespace DevExpress.XamarinForms.Editors.Android {
             // Any position other than Left or Right leaves the previous icon position unchanged.
             switch(Element.IconHorizontalPosition) {
                 case IconHorizontalPosition.Left:
-                    Control.IconPosition = DevExpress.Xamarin.Android.Editors.SimpleButtonIconPosition.Left;
+                    Control.IconPosition = DevExpress.Xamarin.Android.Editors.SimpleButtonIconPosition.Start;
                     break;
                 case IconHorizontalPosition.Right:
-                    Control.IconPosition = DevExpress.Xamarin.Android.Editors.SimpleButtonIconPosition.Right;
+                    Control.IconPosition = DevExpress.Xamarin.Android.Editors.SimpleButtonIconPosition.End;
                     break;
             }
             Element.NativeSizeChanged();

@@ -194,7 +194,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
 			Element.NativeSizeChanged();
 		}
 		void UpdateLimitTextByMaxCharacterCount() {
-			Control.LimitTextByCharactersCount = Element.MaxCharacterCountOverflowMode == OverflowMode.Deny;
+			Control.LimitTextByCharactersCount = Element.MaxCharacterCountOverflowMode == OverflowMode.LimitInput;
 		}
 		void UpdateReadOnly() {
 			Control.ReadOnly = Element.IsReadOnly;

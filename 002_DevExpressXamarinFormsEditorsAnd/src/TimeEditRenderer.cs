@@ -87,7 +87,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
             }
         }
         protected override void OnIconPropertyChanged(object sender, IconPropertyChangedArgs e) {
-            if(e.IconType == IconType.TimeIcon) UpdateTimeIcon();
+            if(e.IconType == IconType.Time) UpdateTimeIcon();
             else base.OnIconPropertyChanged(sender, e);
         }
 
@@ -126,14 +126,14 @@ namespace DevExpress.XamarinForms.Editors.Android {
         }
         void UpdateTimeFormatMode() {
             switch(Element.TimeFormatMode) {
-                case TimeFormatMode.Default:
-                    Control.TimeFormatMode = DevExpress.Xamarin.Android.Editors.TimeFormatMode.Default;
+                case TimeFormatMode.Auto:
+                    Control.TimeFormatMode = DevExpress.Xamarin.Android.Editors.TimeFormatMode.Auto;
                     break;
-                case TimeFormatMode.FormatMode_12:
-                    Control.TimeFormatMode = DevExpress.Xamarin.Android.Editors.TimeFormatMode.FormatMode_12;
+                case TimeFormatMode.HourFormat12:
+                    Control.TimeFormatMode = DevExpress.Xamarin.Android.Editors.TimeFormatMode.H12;
                     break;
-                case TimeFormatMode.FormatMode_24:
-                    Control.TimeFormatMode = DevExpress.Xamarin.Android.Editors.TimeFormatMode.FormatMode_24;
+                case TimeFormatMode.HourFormat24:
+                    Control.TimeFormatMode = DevExpress.Xamarin.Android.Editors.TimeFormatMode.H24;
                     break;
                 default:
                     break;
@@ -169,14 +169,14 @@ namespace DevExpress.XamarinForms.Editors.Android {
         /// element properties agree.
         /// </summary>
         void UpdateTime() {
-            SetTimeSpanValue(DateTimeConverter.TimeSpanFromTime(Element.Time));
+            SetTimeSpanValue(XFCore.DateTimeConverter.TimeSpanFromTime(Element.Time));
             Control.Time = XFCore.DateTimeUtils.ToJavaDate(Element.Time);
             Element.OnTimeChanged();
         }
         void UpdateTimeSpan() {
             // The element's current Time is passed along, presumably to supply the date part for
             // the new time of day.
-            DateTime? time = DateTimeConverter.TimeFromTimeSpan(Element.TimeSpan, Element.Time);
+            DateTime? time = XFCore.DateTimeConverter.TimeFromTimeSpan(Element.TimeSpan, Element.Time);
             SetTimeValue(time);
             Control.Time = XFCore.DateTimeUtils.ToJavaDate(time);
             Element.OnTimeChanged();
@@ -188,7 +188,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
             // not raise OnTimeChanged again.
             if(Element.Time == time) return;
             SetTimeValue(time);
-            SetTimeSpanValue(DateTimeConverter.TimeSpanFromTime(time));
+            SetTimeSpanValue(XFCore.DateTimeConverter.TimeSpanFromTime(time));
             Element.OnTimeChanged();
         }
         /// <summary>

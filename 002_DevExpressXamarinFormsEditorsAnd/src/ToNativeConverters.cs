@@ -14,8 +14,8 @@ namespace DevExpress.XamarinForms.Editors.Android {
         /// </summary>
         public static CornerMode ToAndroid(this Editors.CornerMode mode) {
             switch (mode) {
-                case Editors.CornerMode.Rounded: return CornerMode.Rounded;
-                case Editors.CornerMode.Sharp: return CornerMode.Sharp;
+                case Editors.CornerMode.Round: return CornerMode.Round;
+                case Editors.CornerMode.Cut: return CornerMode.Cut;
             }
             // Undefined values throw rather than defaulting to a shape.
             throw new System.ComponentModel.InvalidEnumArgumentException("Cannot convert the specified 'mode' value.");

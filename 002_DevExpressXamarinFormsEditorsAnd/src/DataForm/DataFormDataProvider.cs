@@ -255,11 +255,11 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
         /// </summary>
         NativeCommitMode convert(DevExpress.XamarinForms.DataForm.CommitMode commitMode) {
             switch(commitMode) {
-                case DevExpress.XamarinForms.DataForm.CommitMode.Manual:
+                case DevExpress.XamarinForms.DataForm.CommitMode.Manually:
                     return NativeCommitMode.Manual;
                 case DevExpress.XamarinForms.DataForm.CommitMode.LostFocus:
                     return NativeCommitMode.LostFocus;
-                case DevExpress.XamarinForms.DataForm.CommitMode.Input:
+                case DevExpress.XamarinForms.DataForm.CommitMode.PropertyChanged:
                     return NativeCommitMode.Input;
                 default:
                     throw new NotImplementedException(commitMode.ToString());

@@ -160,20 +160,20 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
         /// </summary>
         CommitMode convert(Com.Devexpress.Editors.DataForm.Protocols.CommitMode commitMode) {
             if(commitMode == Com.Devexpress.Editors.DataForm.Protocols.CommitMode.Manual)
-                return CommitMode.Manual;
+                return CommitMode.Manually;
             if(commitMode == Com.Devexpress.Editors.DataForm.Protocols.CommitMode.LostFocus)
                 return CommitMode.LostFocus;
             if(commitMode == Com.Devexpress.Editors.DataForm.Protocols.CommitMode.Input)
-                return CommitMode.Input;
+                return CommitMode.PropertyChanged;
             throw new NotImplementedException();
         }
 
         Com.Devexpress.Editors.DataForm.Protocols.CommitMode convert(CommitMode commitMode) {
-            if(commitMode == CommitMode.Manual)
+            if(commitMode == CommitMode.Manually)
                 return Com.Devexpress.Editors.DataForm.Protocols.CommitMode.Manual;
             if(commitMode == CommitMode.LostFocus)
                 return Com.Devexpress.Editors.DataForm.Protocols.CommitMode.LostFocus;
-            if(commitMode == CommitMode.Input)
+            if(commitMode == CommitMode.PropertyChanged)
                 return Com.Devexpress.Editors.DataForm.Protocols.CommitMode.Input;
             throw new NotImplementedException();
         }
