@@ -166,13 +166,13 @@ namespace DevExpress.XamarinForms.DataForm {
         }
 
         /// <summary>
-        /// The dataSource, item property and group property handlers and both DataFormView property
+        /// The item property and group property handlers and both DataFormView property
         /// handlers stay attached after Dispose.
         /// </summary>
         public void Dispose() {
             if(dataForm != null) {
                 if(dataForm.Items != null) {
-                    dataForm.Items.CollectionChanged -= DataFormItemsOnCollectionChanged;
+                    dataSource.DataFormItemsChanged -= DataFormItemsOnCollectionChanged;
                 }
                 if(dataForm.Groups != null) {
                     dataForm.Groups.CollectionChanged -= DataFormGroupsOnCollectionChanged;

@@ -99,7 +99,7 @@ namespace DevExpress.XamarinForms.DataForm {
             if(item == null) return;
 
             string key = string.IsNullOrEmpty(item.GroupName) ? DataFormGroup.DefaultGroupName : item.GroupName;
-            GroupToItems[key]?.Sort();
+            if(GroupToItems.TryGetValue(key, out var items)) items.Sort();
         }
 
         public void Dispose() {
@@ -263,7 +263,7 @@ namespace DevExpress.XamarinForms.DataForm {
             dataForm.ResetEditors();
         }
 
-        void DataFormOnPropertyChanging(object sender, PropertyChangingEventArgs e) {
+        void DataFormOnPropertyChanging(object sender, Xamarin.Forms.PropertyChangingEventArgs e) {
             switch(e.PropertyName) {
                 case nameof(DataFormView.Items):
                     UnsubscribeItems(dataForm.Items);
