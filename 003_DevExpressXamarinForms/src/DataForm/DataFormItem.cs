@@ -379,7 +379,7 @@ namespace DevExpress.XamarinForms.DataForm {
 		public virtual string GetDisplayText() {
 			// Formats the current bound value with DisplayFormat. When the format is null, the
 			// result depends on DisplayTextHelper.
-			return DisplayTextHelper.Instance.GetDisplayText(DisplayFormat, GetValue());
+			return GetDisplayText(GetValue());
 		}
 		/// <summary>
 		/// Formats a value that may not be written to the bound object yet, using the same format
