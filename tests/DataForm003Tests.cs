@@ -42,7 +42,7 @@ namespace Tests {
             public event PropertyChangedEventHandler PropertyChanged;
         }
 
-        public class Editors {
+        public class Signup {
             [DataFormTextEditor(Placeholder = "your login")]
             public string Login { get; set; }
             [DataFormPasswordEditor]
@@ -100,7 +100,7 @@ namespace Tests {
             Assert.Equal("{0:N1}", Item<DataFormItem>(form, "Weight").DisplayFormat);
             Assert.Equal(new[] { "Age", "Name" }, source.GetGroupItems("Main").Select(i => i.FieldName));
 
-            form.DataObject = new Editors();
+            form.DataObject = new Signup();
             Assert.Equal("your login", Item<DataFormTextItem>(form, "Login").Placeholder);
             Assert.IsType<DataFormPasswordItem>(Item<DataFormItem>(form, "Password"));
             Assert.Equal(3, Item<DataFormMultilineItem>(form, "Notes").MaxLineCount);
@@ -260,7 +260,7 @@ namespace Tests {
             Assert.True(kind.MakeItemSource(new[] { "a", "b" }));
             Assert.Equal(1, kind.GetIndexByValue("b"));
 
-            form.DataObject = new Editors();
+            form.DataObject = new Signup();
             form.PickerSourceProvider = new CitySource();
             var city = Item<DataFormComboBoxItem>(form, "City");
             var cities = form.PickerSourceProvider.GetSource(city.FieldName);
