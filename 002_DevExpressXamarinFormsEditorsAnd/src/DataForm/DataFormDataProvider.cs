@@ -296,7 +296,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
 
         /// <summary>
         /// Unlike the other converters, an unknown editor type falls back to a text editor instead
-        /// of throwing; ComboBox maps to the native Picker.
+        /// of throwing.
         /// </summary>
         NativeEditorType convert(DevExpress.XamarinForms.DataForm.EditorType editorType) {
             switch(editorType) {
@@ -310,7 +310,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
                     return NativeEditorType.Time;
                 case DevExpress.XamarinForms.DataForm.EditorType.Date:
                     return NativeEditorType.Date;
-                case DevExpress.XamarinForms.DataForm.EditorType.ComboBox:
+                case DevExpress.XamarinForms.DataForm.EditorType.Picker:
                     return NativeEditorType.Picker;
                 case DevExpress.XamarinForms.DataForm.EditorType.MultilineText:
                     return NativeEditorType.MultilineText;
