@@ -48,6 +48,7 @@ namespace Android.Util {
 namespace Android.Views.InputMethods {
     public enum ImeAction {
         ImeNull = 0,
+        Unspecified = 0,
         None = 1,
         Go = 2,
         Search = 3,

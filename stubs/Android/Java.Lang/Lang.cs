@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's java.lang bindings (String, ICharSequence, Enum, Integer, Character, StringBuilder).
+// Stand-in for Mono.Android's java.lang bindings (String, ICharSequence, Enum, Number, Integer, Long, Character, StringBuilder).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -39,6 +39,31 @@ namespace Java.Lang {
 
         public int IntValue() {
             return (int)JavaHeap.Convert(JavaHeap.ValueOf(this, "value"), typeof(int));
+        }
+    }
+
+    [Register("java/lang/Number", DoNotGenerateAcw = true)]
+    public abstract partial class Number : Object {
+        protected Number() {
+        }
+
+        protected Number(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) {
+        }
+
+        public abstract long LongValue();
+    }
+
+    [Register("java/lang/Long", DoNotGenerateAcw = true)]
+    public sealed partial class Long : Number {
+        public Long(long value) {
+            JavaHeap.Of(this).Values["value"] = value;
+        }
+
+        internal Long(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) {
+        }
+
+        public override long LongValue() {
+            return (long)JavaHeap.Convert(JavaHeap.ValueOf(this, "value"), typeof(long));
         }
     }
 
