@@ -224,7 +224,7 @@ namespace Android.Views {
             get { return JavaHeap.Get<int>(this, "measuredHeight") & MeasuredSizeMask; }
         }
 
-        public void Layout(int l, int t, int r, int b) {
+        internal void Layout(int l, int t, int r, int b) {
             bool changed = JavaHeap.Get<int>(this, "left") != l || JavaHeap.Get<int>(this, "top") != t || JavaHeap.Get<int>(this, "right") != r || JavaHeap.Get<int>(this, "bottom") != b;
             JavaHeap.Set(this, "left", l);
             JavaHeap.Set(this, "top", t);

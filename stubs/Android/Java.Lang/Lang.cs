@@ -1,4 +1,4 @@
-// Stand-in for Mono.Android's java.lang bindings (String, ICharSequence, Enum, Number, Integer, Long, Character, StringBuilder).
+// Stand-in for Mono.Android's java.lang bindings (String, ICharSequence, Enum, Number, Integer, Long, Boolean, Character, StringBuilder).
 using System;
 using Android.Runtime;
 using Java.Interop;
@@ -64,6 +64,28 @@ namespace Java.Lang {
 
         public override long LongValue() {
             return (long)JavaHeap.Convert(JavaHeap.ValueOf(this, "value"), typeof(long));
+        }
+
+        public override string ToString() {
+            return LongValue().ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
+    }
+
+    [Register("java/lang/Boolean", DoNotGenerateAcw = true)]
+    public sealed partial class Boolean : Object {
+        public Boolean(bool value) {
+            JavaHeap.Of(this).Values["value"] = value;
+        }
+
+        internal Boolean(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) {
+        }
+
+        public bool BooleanValue() {
+            return (bool)JavaHeap.Convert(JavaHeap.ValueOf(this, "value"), typeof(bool));
+        }
+
+        public override string ToString() {
+            return BooleanValue() ? "true" : "false";
         }
     }
 

@@ -68,6 +68,18 @@ namespace Java.Lang {
             return instance == null ? base.ToString() : instance.ClassName.Replace('/', '.') + "@" + handle.ToString("x");
         }
 
+        public static implicit operator Object(string value) {
+            return value == null ? null : new String(value);
+        }
+
+        public static implicit operator Object(bool value) {
+            return new Boolean(value);
+        }
+
+        public static implicit operator Object(long value) {
+            return new Long(value);
+        }
+
         public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject {
             return GetObject<T>(handle, transfer);
         }

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Forms' Android conversion extensions (colours, density-independent units, fonts, keyboards).
+// Stand-in for Xamarin.Forms' Android extensions (colours, density-independent units, fonts, keyboards, view parents).
 using System;
 using System.Collections.Generic;
 using Android.Content;
@@ -6,6 +6,7 @@ using Android.Graphics;
 using Android.Text;
 using Xamarin.Forms.Internals;
 using AColor = Android.Graphics.Color;
+using AView = Android.Views.View;
 
 namespace Xamarin.Forms.Platform.Android {
     public static class ColorExtensions {
@@ -57,6 +58,14 @@ namespace Xamarin.Forms.Platform.Android {
                 }
             }
             return (float)self.FontSize;
+        }
+    }
+
+    public static class ViewExtensions {
+        public static void RemoveFromParent(this AView view) {
+            if(view?.Parent == null)
+                return;
+            view.Parent.RemoveView(view);
         }
     }
 

@@ -1,14 +1,19 @@
-// Stand-in for Xamarin.Forms' Android start-up (Forms.Init) and the platform services it installs.
+// Stand-in for Xamarin.Forms' Android start-up (Forms.Init): the platform services it installs and the [ExportRenderer]/[Dependency] registrations it reads.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net.Http;
 using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
 using System.Threading.Tasks;
+using Android.Views;
 using Xamarin.Forms.Internals;
+using Xamarin.Forms.Platform.Android;
+using AMeasureSpec = Android.Views.View.MeasureSpec;
 
 namespace Android.Content {
     public partial class Context {
@@ -22,8 +27,24 @@ namespace Android.OS {
 
 namespace Xamarin.Forms {
     public static class Forms {
+        static readonly object sync = new object();
+
+        // As on a device, every assembly the app ships with is loaded before the registrations are read.
+        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Init(Android.Content.Context activity, Android.OS.Bundle bundle) {
-            Device.PlatformServices = new PlatformServices();
+            var app = Assembly.GetCallingAssembly();
+            lock(sync) {
+                Device.PlatformServices = new PlatformServices();
+                LoadReferences(app, new HashSet<string>());
+                Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
+            }
+        }
+
+        static void LoadReferences(Assembly assembly, HashSet<string> loaded) {
+            foreach(var name in assembly.GetReferencedAssemblies()) {
+                if(loaded.Add(name.FullName))
+                    LoadReferences(Assembly.Load(name), loaded);
+            }
         }
 
         class PlatformServices : IPlatformServices {
@@ -110,8 +131,22 @@ namespace Xamarin.Forms {
                 Environment.Exit(0);
             }
 
+            // An element with a renderer is measured through it, in pixels; one without keeps its requested size.
             public SizeRequest GetNativeSize(VisualElement view, double widthConstraint, double heightConstraint) {
-                return new SizeRequest(new Size(view.WidthRequest, view.HeightRequest));
+                var renderer = Platform.Android.Platform.GetRenderer(view);
+                if(renderer == null)
+                    return new SizeRequest(new Size(view.WidthRequest, view.HeightRequest));
+                var context = renderer.View.Context;
+                int widthSpec = widthConstraint <= -1 || double.IsPositiveInfinity(widthConstraint)
+                    ? AMeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.Unspecified)
+                    : AMeasureSpec.MakeMeasureSpec((int)context.ToPixels(widthConstraint), MeasureSpecMode.AtMost);
+                int heightSpec = heightConstraint <= -1 || double.IsPositiveInfinity(heightConstraint)
+                    ? AMeasureSpec.MakeMeasureSpec(0, MeasureSpecMode.Unspecified)
+                    : AMeasureSpec.MakeMeasureSpec((int)context.ToPixels(heightConstraint), MeasureSpecMode.AtMost);
+                var raw = renderer.GetDesiredSize(widthSpec, heightSpec);
+                var minimum = raw.Minimum == Size.Zero ? raw.Request : raw.Minimum;
+                return new SizeRequest(new Size(context.FromPixels(raw.Request.Width), context.FromPixels(raw.Request.Height)),
+                    new Size(context.FromPixels(minimum.Width), context.FromPixels(minimum.Height)));
             }
         }
 
