@@ -1,6 +1,5 @@
 // Stand-in for Xamarin.Forms' Android extensions (colours, density-independent units, fonts, keyboards, view parents).
 using System;
-using System.Collections.Generic;
 using Android.Content;
 using Android.Graphics;
 using Android.Text;

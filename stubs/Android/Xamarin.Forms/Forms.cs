@@ -28,15 +28,19 @@ namespace Android.OS {
 namespace Xamarin.Forms {
     public static class Forms {
         static readonly object sync = new object();
+        static bool registered;
 
-        // As on a device, every assembly the app ships with is loaded before the registrations are read.
+        // As on a device, every assembly the app ships with is loaded before the registrations are read, once per process.
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Init(Android.Content.Context activity, Android.OS.Bundle bundle) {
             var app = Assembly.GetCallingAssembly();
             lock(sync) {
                 Device.PlatformServices = new PlatformServices();
+                if(registered)
+                    return;
                 LoadReferences(app, new HashSet<string>());
                 Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
+                registered = true;
             }
         }
 
