@@ -1,4 +1,5 @@
 using Android.Content;
+using Android.Runtime;
 using Com.Devexpress.Editors.DataForm.Protocols;
 using DevExpress.Xamarin.Android.Editors;
 using Xunit;
@@ -26,6 +27,19 @@ namespace Tests {
 
             Assert.Same(CommitMode.Manual, CommitMode.Manual);
             Assert.NotSame(CommitMode.Manual, CommitMode.Input);
+        }
+
+        [Fact]
+        public void AutoCompleteEditRaisesQuerySubmittedWhenItsListenerIsCalled() {
+            var edit = new AutoCompleteEdit(new Context());
+            var chosen = new Java.Lang.Object();
+            string query = null;
+            object suggestion = null;
+            edit.QuerySubmitted += (s, e) => { query = e.QueryText.ToString(); suggestion = e.ChosenSuggestion; };
+            var listener = JavaHeap.PeerOf<AutoCompleteEdit.IQuerySubmittedListener>(edit, "querySubmittedListener");
+            listener.OnQuerySubmitted(edit, "apple", chosen);
+            Assert.Equal("apple", query);
+            Assert.Same(chosen, suggestion);
         }
     }
 }

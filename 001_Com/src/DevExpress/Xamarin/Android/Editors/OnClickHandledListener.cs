@@ -35,5 +35,20 @@ namespace DevExpress.Xamarin.Android.Editors {
 		protected OnClickHandledListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "()V", "")]
+		public unsafe OnClickHandledListener ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
+
+		[Register ("onHandledClick", "(Landroid/view/View;)Z", "GetOnHandledClick_Landroid_view_View_Handler")]
+		public abstract bool OnHandledClick (global::Android.Views.View v);
 	}
 }

@@ -41,5 +41,17 @@ namespace Com.Devexpress.Editors.DataForm.Protocols {
 
 		[Register ("onValueChanged", "(Landroid/view/View;Ljava/lang/Object;)V", "GetOnValueChanged_Landroid_view_View_Ljava_lang_Object_Handler")]
 		public abstract void OnValueChanged (global::Android.Views.View view, global::Java.Lang.Object value);
+
+		[Register (".ctor", "()V", "")]
+		public unsafe DXDataFormEditorItemListener ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			var __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
+		}
 	}
 }

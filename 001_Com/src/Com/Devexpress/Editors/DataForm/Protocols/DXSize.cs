@@ -35,5 +35,23 @@ namespace Com.Devexpress.Editors.DataForm.Protocols {
 		protected DXSize (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "(FIIZZ)V", "")]
+		public unsafe DXSize (float value, int min, int max, bool isStar, bool isAuto)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+			__args [0] = new JniArgumentValue (value);
+			__args [1] = new JniArgumentValue (min);
+			__args [2] = new JniArgumentValue (max);
+			__args [3] = new JniArgumentValue (isStar);
+			__args [4] = new JniArgumentValue (isAuto);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(FIIZZ)V", ((object) this).GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(FIIZZ)V", this, __args);
+		}
 	}
 }

@@ -1,0 +1,4 @@
+namespace Com.Devexpress.Editors.Base {
+	static class EditorsBase {
+	}
+}

@@ -1,0 +1,4 @@
+namespace Com.Devexpress.Editors.DataForm.DataForm {
+	static class DataFormDataForm {
+	}
+}

@@ -1,0 +1,4 @@
+namespace Com.Devexpress.Editors.Internal.Native {
+	static class EditorsInternalNative {
+	}
+}

@@ -1,0 +1,4 @@
+namespace Com.Devexpress.Editors.Internal.Theme {
+	static class EditorsInternalTheme {
+	}
+}

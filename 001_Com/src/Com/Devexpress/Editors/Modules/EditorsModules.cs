@@ -1,0 +1,4 @@
+namespace Com.Devexpress.Editors.Modules {
+	static class EditorsModules {
+	}
+}

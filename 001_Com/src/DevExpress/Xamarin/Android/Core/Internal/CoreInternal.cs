@@ -1,0 +1,4 @@
+namespace DevExpress.Xamarin.Android.Core.Internal {
+	static class CoreInternal {
+	}
+}
