@@ -170,7 +170,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
         /// </summary>
         void UpdateTime() {
             SetTimeSpanValue(XFCore.DateTimeConverter.TimeSpanFromTime(Element.Time));
-            Control.Time = XFCore.DateTimeUtils.ToJavaDate(Element.Time);
+            Control.Time = DateTimeUtils.ToJavaDate(Element.Time);
             Element.OnTimeChanged();
         }
         void UpdateTimeSpan() {
@@ -178,12 +178,12 @@ namespace DevExpress.XamarinForms.Editors.Android {
             // the new time of day.
             DateTime? time = XFCore.DateTimeConverter.TimeFromTimeSpan(Element.TimeSpan, Element.Time);
             SetTimeValue(time);
-            Control.Time = XFCore.DateTimeUtils.ToJavaDate(time);
+            Control.Time = DateTimeUtils.ToJavaDate(time);
             Element.OnTimeChanged();
         }
         void SetTimeFromNative() {
             SetDisplayTextFromNative();
-            DateTime? time = XFCore.DateTimeUtils.FromJavaDate(Control.Time);
+            DateTime? time = DateTimeUtils.FromJavaDate(Control.Time);
             // Returns early when the value is unchanged, so that repeated native notifications do
             // not raise OnTimeChanged again.
             if(Element.Time == time) return;

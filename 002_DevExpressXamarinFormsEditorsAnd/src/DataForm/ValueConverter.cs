@@ -58,6 +58,16 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
                 return stringValue;
             }
         }
+
+        public static Object ConvertToNative(object value, global::Android.Content.Context context) {
+            if(value == null || value is Object)
+                return (Object)value;
+            if(value is TimeSpan time)
+                return (unixTimeStart + time).ToJavaDate();
+            if(value is DateTime date)
+                return date.ToJavaDate();
+            return new Java.Lang.String(Convert.ToString(value));
+        }
     }
 
 

@@ -1,0 +1,4 @@
+namespace DevExpress.XamarinForms.Core.Android.Utils {
+    static class CoreAndroidUtils {
+    }
+}

@@ -1,0 +1,4 @@
+namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors.TextManipulators {
+    static class DataFormTextManipulators {
+    }
+}
