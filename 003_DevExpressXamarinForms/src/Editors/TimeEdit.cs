@@ -1,3 +1,4 @@
+using System;
 using System.ComponentModel;
 using System.Windows.Input;
 using DevExpress.XamarinForms.Core.Internal;
@@ -11,10 +12,40 @@ namespace DevExpress.XamarinForms.Editors {
         public static readonly BindableProperty TimeIconProperty = builder.Create(t => t.TimeIcon).WithDefaultValue(null as ImageSource).WhenChanged((e, o, n) => e.OnIconChanged(o, n, e.OnTimeIconPropertyChanged)).AsProperty();
         public static readonly BindableProperty TimeIconCommandProperty = builder.Register(t => t.TimeIconCommand).AsProperty();
         public static readonly BindableProperty TimeIconCommandParameterProperty = builder.Register(t => t.TimeIconCommandParameter).AsProperty();
+        public static readonly BindableProperty TimeProperty = builder.Register(x => x.Time).WithDefaultValue(null as DateTime?).WithDefaultBinding(BindingMode.TwoWay).AsProperty();
+        public static readonly BindableProperty TimeSpanProperty = builder.Register(x => x.TimeSpan).WithDefaultValue(null as TimeSpan?).WithDefaultBinding(BindingMode.TwoWay).AsProperty();
+        public static readonly BindableProperty FormatProperty = builder.Register(x => x.Format).AsProperty();
+        public static readonly BindableProperty IsPickerShownProperty = builder.Register(x => x.IsPickerShown).WithDefaultValue(false).AsProperty();
+        public static readonly BindableProperty IsTimeIconVisibleProperty = builder.Register(x => x.IsTimeIconVisible).WithDefaultValue(true).AsProperty();
+        public static readonly BindableProperty TimeIconColorProperty = builder.Register(x => x.TimeIconColor).AsProperty();
 
         public TimeFormatMode TimeFormatMode {
             get { return (TimeFormatMode)GetValue(TimeFormatModeProperty); }
             set { SetValue(TimeFormatModeProperty, value); }
+        }
+        public DateTime? Time {
+            get { return (DateTime?)GetValue(TimeProperty); }
+            set { SetValue(TimeProperty, value); }
+        }
+        public TimeSpan? TimeSpan {
+            get { return (TimeSpan?)GetValue(TimeSpanProperty); }
+            set { SetValue(TimeSpanProperty, value); }
+        }
+        public string Format {
+            get { return (string)GetValue(FormatProperty); }
+            set { SetValue(FormatProperty, value); }
+        }
+        public bool IsPickerShown {
+            get { return (bool)GetValue(IsPickerShownProperty); }
+            set { SetValue(IsPickerShownProperty, value); }
+        }
+        public bool IsTimeIconVisible {
+            get { return (bool)GetValue(IsTimeIconVisibleProperty); }
+            set { SetValue(IsTimeIconVisibleProperty, value); }
+        }
+        public Color TimeIconColor {
+            get { return (Color)GetValue(TimeIconColorProperty); }
+            set { SetValue(TimeIconColorProperty, value); }
         }
         public ImageSource TimeIcon {
             get { return (ImageSource)GetValue(TimeIconProperty); }
@@ -41,6 +72,14 @@ namespace DevExpress.XamarinForms.Editors {
             }
         }
 
+        public event EventHandler TimeChanged;
+
+        /// <summary>
+        /// Called once Time and TimeSpan agree again after either of them changed.
+        /// </summary>
+        internal void OnTimeChanged() {
+            TimeChanged?.Invoke(this, EventArgs.Empty);
+        }
         protected override void OnBindingContextChanged() {
             base.OnBindingContextChanged();
             SetInheritedContext(TimeIcon);

@@ -134,6 +134,23 @@ namespace DevExpress.XamarinForms.Editors.Themes {
         public Color ActualDisabledHelpTextColor { get { return Pick(EditBase.DisabledHelpTextColorProperty, DisabledHelpTextColor); } }
         public Color ActualDisabledBorderColor { get { return Pick(EditBase.DisabledBorderColorProperty, DisabledBorderColor); } }
 
+        public double ActualBorderThickness { get { return Owner.BorderThickness; } }
+        public double ActualFocusedBorderThickness { get { return Owner.FocusedBorderThickness; } }
+        public double ActualDisabledBorderThickness { get { return Owner.DisabledBorderThickness; } }
+        public CornerRadius ActualCornerRadius { get { return Owner.CornerRadius; } }
+        public double ActualBoxMinHeight { get { return Owner.BoxMinHeight; } }
+        public Thickness ActualBoxPadding { get { return Owner.BoxPadding; } }
+        public double ActualIconIndent { get { return Owner.IconIndent; } }
+        public double ActualIconSpacing { get { return Owner.IconSpacing; } }
+        public double ActualBottomTextTopIndent { get { return Owner.BottomTextTopIndent; } }
+        public double ActualTextFontSize { get { return Owner.TextFontSize; } }
+        public double ActualLabelFontSize { get { return Owner.LabelFontSize; } }
+        public double ActualBottomTextFontSize { get { return Owner.BottomTextFontSize; } }
+        public IconVisibility ActualClearIconVisibility { get { return Owner.ClearIconVisibility; } }
+        public TextAlignment ActualTextHorizontalAlignment { get { return Owner.TextHorizontalAlignment; } }
+        public LayoutOptions ActualHorizontalOptions { get { return Owner.HorizontalOptions; } }
+        public LayoutOptions ActualVerticalOptions { get { return Owner.VerticalOptions; } }
+
         protected Color Pick(BindableProperty ownerProperty, Color themeValue) {
             return Owner.IsSet(ownerProperty) ? (Color)Owner.GetValue(ownerProperty) : themeValue;
         }

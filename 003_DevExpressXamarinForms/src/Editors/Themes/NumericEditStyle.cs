@@ -19,5 +19,7 @@ namespace DevExpress.XamarinForms.Editors.Themes {
         }
         public Color ActualAffixColor { get { return Pick(NumericEdit.AffixColorProperty, AffixColor); } }
         public Color ActualDisabledAffixColor { get { return Pick(NumericEdit.DisabledAffixColorProperty, DisabledAffixColor); } }
+        public double ActualAffixFontSize { get { return ((NumericEdit)Owner).AffixFontSize; } }
+        public double ActualAffixIndent { get { return ((NumericEdit)Owner).AffixIndent; } }
     }
 }

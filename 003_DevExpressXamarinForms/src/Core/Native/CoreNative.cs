@@ -1,0 +1,4 @@
+namespace DevExpress.XamarinForms.Core.Native {
+    static class CoreNative {
+    }
+}

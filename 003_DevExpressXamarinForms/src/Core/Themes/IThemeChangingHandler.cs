@@ -1,0 +1,5 @@
+namespace DevExpress.XamarinForms.Core.Themes {
+    public interface IThemeChangingHandler {
+        void OnThemeChanged();
+    }
+}

@@ -1,0 +1,4 @@
+namespace DevExpress.XamarinForms.Internal {
+    static class XamarinFormsInternal {
+    }
+}
