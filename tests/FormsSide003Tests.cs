@@ -7,6 +7,10 @@ using DevExpress.XamarinForms.Editors.Themes;
 using Xamarin.Forms;
 using Xunit;
 
+// Xamarin.Forms gathers its XAML namespace table on the first parse without a lock, so two test
+// classes loading XAML at once can leave it broken for the whole run.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests {
     public class FormsSide003Tests {
         public FormsSide003Tests() {
