@@ -9,7 +9,7 @@ namespace DevExpress.XamarinForms.Core.Android {
         public static Task<Drawable> ToDrawableAsync(this ImageSource source) {
             if(source == null)
                 return Task.FromResult<Drawable>(null);
-            return Task.FromResult(ImageSourceHelper.GetDrawableFromImageSource(source, Application.Context));
+            return Task.FromResult(ImageSourceHelper.GetDrawableFromImageSource(source, global::Android.App.Application.Context));
         }
     }
 }

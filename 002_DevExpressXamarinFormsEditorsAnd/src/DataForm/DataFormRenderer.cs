@@ -36,8 +36,8 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
 
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) {
             switch(e.PropertyName) {
-                case nameof(VisualElement.VerticalOptions):
-                case nameof(VisualElement.HorizontalOptions):
+                case nameof(Element.VerticalOptions):
+                case nameof(Element.HorizontalOptions):
                 case nameof(VisualElement.WidthRequest):
                 case nameof(VisualElement.HeightRequest):
                     UpdateLayoutParams();
@@ -98,8 +98,8 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
         void UpdateLayoutParams() {
             // A positive WidthRequest also maps to MatchParent, so the requested size is enforced
             // by the Forms layout rather than by the native view wrapping its content.
-            var w = Element.HorizontalOptions.Alignment == LayoutAlignment.Fill || Element.WidthRequest > 0 ? LayoutParams.MatchParent : LayoutParams.WrapContent;
-            var h = Element.VerticalOptions.Alignment == LayoutAlignment.Fill || Element.HeightRequest > 0 ? LayoutParams.MatchParent : LayoutParams.WrapContent;
+            var w = Element.HorizontalOptions.Alignment == global::Xamarin.Forms.LayoutAlignment.Fill || Element.WidthRequest > 0 ? LayoutParams.MatchParent : LayoutParams.WrapContent;
+            var h = Element.VerticalOptions.Alignment == global::Xamarin.Forms.LayoutAlignment.Fill || Element.HeightRequest > 0 ? LayoutParams.MatchParent : LayoutParams.WrapContent;
             // New layout params are assigned and the shared form notified only when width or
             // height actually changes, so repeated property changes do not trigger extra size
             // notifications.

@@ -44,7 +44,10 @@ namespace Java.Interop {
             public JniObjectReference StartCreateInstance(string constructorSignature, Type declaringType, JniArgumentValue* parameters) {
                 var instance = JavaHeap.Allocate(JavaHeap.ClassNameOf(declaringType));
                 instance.ManagedType = declaringType;
-                instance.Calls.Add(new JavaCall("<init>", constructorSignature, JniArgumentValue.ToArray(parameters, JavaHeap.CountParameters(constructorSignature))));
+                var args = JniArgumentValue.ToArray(parameters, JavaHeap.CountParameters(constructorSignature));
+                instance.Calls.Add(new JavaCall("<init>", constructorSignature, args));
+                if(constructorSignature.StartsWith("(Landroid/content/Context;"))
+                    instance.Values["context"] = args[0];
                 return new JniObjectReference(instance.Handle);
             }
 

@@ -5,7 +5,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Net.Http;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using System.Security.Cryptography;
 using System.Text;
 using System.Threading;
@@ -31,23 +30,23 @@ namespace Xamarin.Forms {
         static bool registered;
 
         // As on a device, every assembly the app ships with is loaded before the registrations are read, once per process.
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public static void Init(Android.Content.Context activity, Android.OS.Bundle bundle) {
-            var app = Assembly.GetCallingAssembly();
             lock(sync) {
                 Device.PlatformServices = new PlatformServices();
                 if(registered)
                     return;
-                LoadReferences(app, new HashSet<string>());
+                LoadAppAssemblies();
                 Registrar.RegisterAll(new[] { typeof(ExportRendererAttribute) });
                 registered = true;
             }
         }
 
-        static void LoadReferences(Assembly assembly, HashSet<string> loaded) {
-            foreach(var name in assembly.GetReferencedAssemblies()) {
-                if(loaded.Add(name.FullName))
-                    LoadReferences(Assembly.Load(name), loaded);
+        static void LoadAppAssemblies() {
+            foreach(var file in Directory.GetFiles(AppContext.BaseDirectory, "*.dll")) {
+                try {
+                    Assembly.Load(AssemblyName.GetAssemblyName(file));
+                } catch(BadImageFormatException) {
+                }
             }
         }
 
