@@ -1,64 +1,12 @@
-using System;
-using System.Linq;
-using System.ComponentModel.DataAnnotations;
-using DevExpress.XamarinForms.Core.Utils;
-using DevExpress.XamarinForms.DataForm;
-using DevExpress.XamarinForms.Editors;
-using DevExpress.XamarinForms.Editors.Themes;
-using Xamarin.Forms;
-
 namespace Example {
     static class Program {
         static void Main() {
-            Forms.Init(new Android.Content.Context(), null);
-            DevExpress.XamarinForms.Core.Initializer.Init();
+            var context = new Android.Content.Context();
+            Xamarin.Forms.Forms.Init(context, null);
+            DevExpress.XamarinForms.DataForm.Initializer.Init();
 
-            var numericEdit = new NumericEdit { LabelText = "Weight", DisplayFormat = "{0:N2} kg", MinValue = 0, MaxValue = 100 };
-            var dateEdit = new DateEdit { LabelText = "Date", DisplayFormat = "yyyy-MM-dd", MinDate = new DateTime(2024, 1, 1) };
-            var dataForm = new DataFormView { DataObject = new Delivery() };
-            var page = new ContentPage { Content = new StackLayout { Children = { numericEdit, dateEdit, dataForm } } };
-            page.Resources.MergedDictionaries.Add(new LightTheme());
-
-            numericEdit.Manager.MinValue = numericEdit.MinValue;
-            numericEdit.Manager.MaxValue = numericEdit.MaxValue;
-            numericEdit.Manager.DisplayFormat = numericEdit.DisplayFormat;
-            numericEdit.Manager.Text = "42.5";
-            dateEdit.Date = new DateTime(2024, 5, 17);
-
-            Console.WriteLine($"NumericEdit '{numericEdit.LabelText}': Value={numericEdit.Value}, Text={numericEdit.Manager.Text}, TextColor={numericEdit.DefaultThemeStyle.ActualTextColor.ToHex()}");
-            Console.WriteLine($"DateEdit '{dateEdit.LabelText}': Date={DisplayTextHelper.Instance.GetDisplayText(dateEdit.DisplayFormat, dateEdit.Date)}, MinDate={dateEdit.MinDate:yyyy-MM-dd}, BorderColor={dateEdit.DefaultThemeStyle.ActualBorderColor.ToHex()}");
-
-            using(var source = new DataFormDataSource(dataForm)) {
-                Console.WriteLine($"DataFormView over {dataForm.DataObject.GetType().Name}: GroupHeaderBackgroundColor={dataForm.GroupHeaderBackgroundColor.ToHex()}");
-                foreach(DataFormGroup group in source.GetGroups()) {
-                    Console.WriteLine($"  Group '{group.GroupName}' (collapsed: {group.IsCollapsed})");
-                    foreach(DataFormItem item in source.GetGroupItems(group.GroupName))
-                        Console.WriteLine($"    {item.GetType().Name} {item.FieldName}: label '{item.LabelText ?? item.FieldName}', text '{item.GetDisplayText()}'{(item.IsReadOnly ? ", read-only" : "")}");
-                }
-                DataFormItem weight = dataForm.Items.First(i => i.FieldName == nameof(Delivery.Weight));
-                Console.WriteLine($"  Validate {weight.FieldName}=80: {dataForm.Validate(80.0, weight).ErrorMessage}");
-            }
+            NumericAndDate.Show(context);
+            DataForm.Show(context);
         }
-    }
-
-    enum Priority { Low, Normal, Urgent }
-
-    class Delivery {
-        [DataFormDisplayOptions(LabelText = "Recipient", GroupName = "Address")]
-        [Required]
-        public string Name { get; set; } = "Ann Lee";
-        [DataFormDisplayOptions(GroupName = "Address")]
-        [DataFormMultilineEditor(MaxLineCount = 3)]
-        public string Street { get; set; } = "12 Harbour Road";
-        [DataFormDisplayOptions(GroupName = "Parcel")]
-        [DataFormNumericEditor(Suffix = "kg")]
-        [DisplayFormat(DataFormatString = "{0:N1} kg")]
-        [Range(0, 30)]
-        public double Weight { get; set; } = 4.3;
-        [DataFormDisplayOptions(GroupName = "Parcel")]
-        public Priority Priority { get; set; } = Priority.Normal;
-        public DateTime Date { get; set; } = new DateTime(2024, 5, 17);
-        public bool Insured { get; set; } = true;
-        public int Number { get; } = 1042;
     }
 }
