@@ -6,6 +6,7 @@ namespace Example {
             DevExpress.XamarinForms.DataForm.Initializer.Init();
 
             NumericAndDate.Show(context);
+            CheckAndButton.Show(context);
             DataForm.Show(context);
         }
     }
