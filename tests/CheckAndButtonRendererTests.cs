@@ -61,6 +61,7 @@ namespace Tests {
             Assert.Equal(unchecked((int)0xFF00FF00), native.BorderColor);
             Assert.True(SpinWait.SpinUntil(() => native.Icon != null, 5000));
             Assert.Equal(iconFile, JavaHeap.ValueOf(((BitmapDrawable)native.Icon).Bitmap, "source"));
+            File.Delete(iconFile);
 
             native.PerformClick();
             Assert.Equal("clicked;command:x", log);
