@@ -7,7 +7,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
         }
 
         protected virtual void HandleFocusChange(bool hasFocus) {
-            Controller.SetValueFromRenderer(VisualElement.IsFocusedProperty, hasFocus);
+            Controller.SetValueFromRenderer(VisualElement.IsFocusedPropertyKey, hasFocus);
         }
     }
 }
