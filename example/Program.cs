@@ -7,6 +7,7 @@ namespace Example {
 
             NumericAndDate.Show(context);
             DataForm.Show(context);
+            TextEditors.Show(context);
         }
     }
 }
