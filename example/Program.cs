@@ -5,10 +5,11 @@ namespace Example {
             Xamarin.Forms.Forms.Init(context, null);
             DevExpress.XamarinForms.DataForm.Initializer.Init();
 
+            TextEditors.Show(context);
             NumericAndDate.Show(context);
+            ItemsEditors.Show(context);
             CheckAndButton.Show(context);
             DataForm.Show(context);
-            ItemsEditors.Show(context);
         }
     }
 }
