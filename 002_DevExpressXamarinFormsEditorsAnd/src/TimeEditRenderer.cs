@@ -111,9 +111,8 @@ namespace DevExpress.XamarinForms.Editors.Android {
             UpdateTimeIcon();
             UpdateTimeIconClickListener();
             UpdateFormat();
-            // This reads the DateEdit property key; the picker is opened or closed here only when
-            // that value has been set.
-            if(Element.IsSet(DateEdit.IsPickerShownProperty)) UpdateDialogState();
+            // The picker is opened or closed here only when IsPickerShown has been set.
+            if(Element.IsSet(TimeEdit.IsPickerShownProperty)) UpdateDialogState();
         }
 
         protected override void UpdateIconsColors() {
