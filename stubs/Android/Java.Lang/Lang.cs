@@ -40,6 +40,10 @@ namespace Java.Lang {
         public int IntValue() {
             return (int)JavaHeap.Convert(JavaHeap.ValueOf(this, "value"), typeof(int));
         }
+
+        public override string ToString() {
+            return IntValue().ToString(System.Globalization.CultureInfo.InvariantCulture);
+        }
     }
 
     [Register("java/lang/Number", DoNotGenerateAcw = true)]

@@ -1,0 +1,228 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+using System.Linq;
+using Android.Content;
+using Android.Runtime;
+using Com.Devexpress.Editors.DataForm.Protocols;
+using DevExpress.Xamarin.Android.Editors;
+using DevExpress.XamarinForms.DataForm;
+using DevExpress.XamarinForms.Editors.Android.DataForm;
+using DevExpress.XamarinForms.Editors.Android.DataForm.Editors;
+using Xamarin.Forms.Platform.Android;
+using Xunit;
+using DataFormView = DevExpress.XamarinForms.DataForm.DataFormView;
+using NativeCommitMode = Com.Devexpress.Editors.DataForm.Protocols.CommitMode;
+using NativeEditorType = Com.Devexpress.Editors.DataForm.Protocols.EditorType;
+
+namespace Tests {
+    public class DataFormRendererTests {
+        enum Priority { Low, Normal, Urgent }
+
+        class Order {
+            [DataFormDisplayOptions(LabelText = "Recipient", GroupName = "Address")]
+            [Required(ErrorMessage = "Enter a name")]
+            public string Name { get; set; } = "Ann Lee";
+            [DataFormDisplayOptions(GroupName = "Address")]
+            [DataFormMultilineEditor]
+            public string Street { get; set; } = "12 Harbour Road";
+            [DataFormDisplayOptions(GroupName = "Parcel")]
+            [DisplayFormat(DataFormatString = "{0:N1} kg")]
+            [Range(0, 30, ErrorMessage = "At most 30 kg")]
+            public double Weight { get; set; } = 4.3;
+            [DataFormDisplayOptions(GroupName = "Parcel")]
+            public Priority Priority { get; set; } = Priority.Normal;
+            [DataFormItemPosition(RowOrder = 1, ItemOrderInRow = 0)]
+            public DateTime Date { get; set; } = new DateTime(2024, 5, 17);
+            [DataFormItemPosition(RowOrder = 1, ItemOrderInRow = 1)]
+            public TimeSpan Time { get; set; } = new TimeSpan(9, 30, 0);
+            [DataFormItemPosition(RowOrder = 2)]
+            [DataFormPasswordEditor]
+            public string Pin { get; set; } = "1234";
+            [DataFormItemPosition(RowOrder = 3)]
+            [DataFormMaskedEditor(Mask = "0000")]
+            public string Code { get; set; } = "0042";
+            [DataFormItemPosition(RowOrder = 4)]
+            public bool Insured { get; set; } = true;
+            [DataFormItemPosition(RowOrder = 5)]
+            public int Number { get; } = 1042;
+        }
+
+        // The native form's side: what DataFormRenderer handed to DataFormView.Initialize.
+        class NativeSide {
+            public Context Context;
+            public Order Order;
+            public DataFormView Form;
+            public DevExpress.Xamarin.Android.Editors.DataFormView View;
+            public DXDataFormDataProvider Provider;
+            public DataFormEditorFactory Factory;
+
+            public NativeSide() {
+                Context = new Context();
+                Xamarin.Forms.Forms.Init(Context, null);
+                Initializer.Init();
+                Order = new Order();
+                Form = new DataFormView { DataObject = Order };
+                var renderer = (DataFormRenderer)Platform.CreateRendererWithContext(Form, Context);
+                View = renderer.Control;
+                var initialize = JavaHeap.CallsOf(View).Single(c => c.Name == "initialize");
+                Provider = Java.Lang.Object.GetObject<DXDataFormDataProvider>((IntPtr)initialize.Args[0], JniHandleOwnership.DoNotTransfer);
+                Factory = Java.Lang.Object.GetObject<DataFormEditorFactory>((IntPtr)initialize.Args[1], JniHandleOwnership.DoNotTransfer);
+            }
+
+            public (int Group, int Editor) Find(string fieldName) {
+                for(int g = 0; g < Provider.Groups.Count; g++) {
+                    var editors = Provider.GetEditors(g);
+                    for(int e = 0; e < editors.Count; e++)
+                        if(editors[e].FieldName == fieldName)
+                            return (g, e);
+                }
+                throw new ArgumentException(fieldName);
+            }
+
+            public DXDataFormEditorItem CreateEditor(int g, int e) {
+                var editor = Factory.Create(Context, Provider.GetEditor(g, e).Type, g, e);
+                editor.DisplayTextProvider = new DisplayText(Provider, g, e);
+                (editor as IDXDataFormPickerItem)?.SetPickerDataProvider(new PickerSource(Provider, g, e));
+                editor.Configure();
+                editor.Value = Provider.GetSourcePropertyValue(g, e);
+                return editor;
+            }
+        }
+
+        class DisplayText : DXDataFormDisplayTextProvider {
+            readonly DXDataFormDataProvider provider;
+            readonly int group, editor;
+            public DisplayText(DXDataFormDataProvider provider, int group, int editor) {
+                this.provider = provider;
+                this.group = group;
+                this.editor = editor;
+            }
+            public override string ActualDisplayFormat => provider.GetEditorDisplayFormat(group, editor);
+            public override string EditorDisplayText => provider.GetEditorDisplayText(group, editor);
+            public override string GetEditorDisplayTextFor(Java.Lang.Object value) => provider.GetEditorDisplayText(group, editor, value);
+        }
+
+        class PickerSource : Java.Lang.Object, IDXDataFormPickerDataProvider {
+            readonly DXDataFormDataProvider provider;
+            readonly int group, editor;
+            public PickerSource(DXDataFormDataProvider provider, int group, int editor) {
+                this.provider = provider;
+                this.group = group;
+                this.editor = editor;
+            }
+            public IList<Java.Lang.Object> PickerDataSource => provider.GetPickerDataSource(group, editor);
+            public bool SourceUpdated() => provider.IsSourceUpdated(group, editor);
+        }
+
+        class ValueListener : DXDataFormEditorItemListener {
+            public List<Java.Lang.Object> Values = new List<Java.Lang.Object>();
+            public override void OnFocusChanged(Android.Views.View view, bool isFocused) { }
+            public override void OnValueChanged(Android.Views.View view, Java.Lang.Object value) => Values.Add(value);
+        }
+
+        [Fact]
+        public void ProviderDescribesEachItemAndTheFactoryGivesEachKindItsOwnEditor() {
+            var native = new NativeSide();
+            var expected = new Dictionary<string, (string Group, NativeEditorType Type, Type Editor)> {
+                ["Name"] = ("Address", NativeEditorType.Text, typeof(XamarinDataFormTextEdit)),
+                ["Street"] = ("Address", NativeEditorType.MultilineText, typeof(XamarinDataFormMultilineEdit)),
+                ["Weight"] = ("Parcel", NativeEditorType.Numeric, typeof(XamarinDataFormNumericEdit)),
+                ["Priority"] = ("Parcel", NativeEditorType.Picker, typeof(XamarinDataFormPickerEdit)),
+                ["Date"] = (null, NativeEditorType.Date, typeof(XamarinDataFormDateEditor)),
+                ["Time"] = (null, NativeEditorType.Time, typeof(XamarinDataFormTimeEditor)),
+                ["Pin"] = (null, NativeEditorType.Password, typeof(XamarinDataFormPasswordEdit)),
+                ["Code"] = (null, NativeEditorType.Mask, typeof(XamarinDataFormMaskedEdit)),
+                ["Insured"] = (null, NativeEditorType.Switch, typeof(XamarinDataFormSwitchEditor)),
+                ["Number"] = (null, NativeEditorType.Numeric, typeof(XamarinDataFormNumericEdit)),
+            };
+            var seen = new List<string>();
+            var groups = native.Provider.Groups;
+            for(int g = 0; g < groups.Count; g++) {
+                var editors = native.Provider.GetEditors(g);
+                for(int e = 0; e < editors.Count; e++) {
+                    var info = editors[e];
+                    var (group, type, editorType) = expected[info.FieldName];
+                    if(group != null)
+                        Assert.Equal(group, groups[g].HeaderText);
+                    Assert.Same(type, info.Type);
+                    Assert.IsType(editorType, native.Factory.Create(native.Context, info.Type, g, e));
+                    Assert.Equal(info.FieldName == "Number", info.ReadOnly);
+                    Assert.Equal(info.FieldName != "Date", native.Provider.IsLastElementInLine(g, e));
+                    seen.Add(info.FieldName);
+                }
+            }
+            Assert.Equal(expected.Keys.OrderBy(k => k), seen.OrderBy(k => k));
+            var (ng, ne) = native.Find("Name");
+            Assert.Equal("Recipient", native.Provider.GetEditor(ng, ne).LabelText);
+        }
+
+        [Fact]
+        public void EditorShowsTheItemValueAndItsDisplayText() {
+            var native = new NativeSide();
+            var (g, e) = native.Find("Weight");
+            var editor = native.CreateEditor(g, e);
+            var edit = (TextEditBase)editor.View;
+            Assert.Equal("4.3", editor.Value.ToString());
+            Assert.Equal("4.3 kg", edit.Text);
+            editor.Active = true;
+            Assert.Equal("4.3", edit.Text);
+
+            (g, e) = native.Find("Priority");
+            var picker = native.CreateEditor(g, e);
+            var combo = (DevExpress.Xamarin.Android.Editors.ComboBoxEdit)picker.View;
+            Assert.Equal(1, combo.SelectedIndex);
+            Assert.Equal("Normal", native.Provider.GetEditorDisplayText(g, e, picker.Value));
+        }
+
+        [Fact]
+        public void EnteredValuePassesValidationAndReachesTheObjectAndAnInvalidOneIsRefused() {
+            var native = new NativeSide();
+            var (g, e) = native.Find("Weight");
+            var editor = native.CreateEditor(g, e);
+            var listener = new ValueListener();
+            editor.EditorListener = listener;
+            var edit = (TextEditBase)editor.View;
+            var typed = JavaHeap.PeerOf<IOnTextChangedListener>(edit, "onTextChangedListener");
+
+            typed.OnTextChanged(edit, new Java.Lang.String("12.5"));
+            var value = listener.Values.Last();
+            Assert.False(native.Provider.Validate(value, g, e).HasError);
+            native.Provider.PostValue(value, g, e);
+            Assert.Equal(12.5, native.Order.Weight);
+
+            typed.OnTextChanged(edit, new Java.Lang.String("45"));
+            var error = native.Provider.Validate(listener.Values.Last(), g, e);
+            Assert.True(error.HasError);
+            Assert.Equal("At most 30 kg", error.ErrorText);
+            Assert.Equal(12.5, native.Order.Weight);
+        }
+
+        [Fact]
+        public void CommitValidateAndResetReachTheNativeForm() {
+            var native = new NativeSide();
+            var (g, e) = native.Find("Weight");
+            native.Form.CommitMode = DevExpress.XamarinForms.DataForm.CommitMode.Manually;
+            native.Form.Commit();
+            native.Form.Commit("Weight");
+            native.Form.Validate("Weight");
+            native.Form.ResetValue("Weight");
+            Assert.Same(NativeCommitMode.Manual, native.View.CommitMode);
+            var calls = JavaHeap.CallsOf(native.View).Select(c => c.ToString()).ToList();
+            Assert.Contains("commit()", calls);
+            Assert.Contains($"commit({g}, {e})", calls);
+            Assert.Contains($"validate({g}, {e})", calls);
+            Assert.Contains($"resetEditorValue({g}, {e})", calls);
+        }
+
+        [Fact]
+        public void GroupCollapsedNativelyComesBackToTheGroup() {
+            var native = new NativeSide();
+            var (g, _) = native.Find("Name");
+            var listener = JavaHeap.PeerOf<IOnDataFromChangedListener>(native.View, "changedListener");
+            listener.GroupCollapseChanged(g, true);
+            Assert.True(native.Form.Groups.Single(x => x.GroupName == "Address").IsCollapsed);
+            Assert.True(native.Provider.GetGroup(g).Collapsed);
+        }
+    }
+}
