@@ -73,7 +73,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
             result.HeaderVisible = group.IsHeaderVisible;
             result.SeparatorColor = group.RowSeparatorColor.ToAndroid().ToArgb();
             result.SeparatorThickness = (int)GetNativeDimensionValue(group.RowSeparatorThickness, displayMetrics);
-            result.LastRowSeparatorVisible = xfDataForm.IsLastRowSeparatorVisible;
+            result.LastRowSeparatorVisible = group.IsLastRowSeparatorVisible;
             result.Collapsed = group.IsCollapsed;
             result.Collapsable = group.AllowCollapse;
             result.HeaderFontSize = (float)group.HeaderFontSize;

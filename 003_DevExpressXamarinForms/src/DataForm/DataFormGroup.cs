@@ -39,7 +39,7 @@ namespace DevExpress.XamarinForms.DataForm {
 			(DataFormGroup o) => o.RowSeparatorColor, Color.Transparent);
 		public static readonly BindableProperty RowSeparatorThicknessProperty = Core.Internal.BindingUtils.Instance.CreateBindableProperty(
 			(DataFormGroup o) => o.RowSeparatorThickness, (double)0);
-		public static readonly BindableProperty IsLastRowSeparatorVisibleProperty = Core.Internal.BindingUtils.Instance.CreateBindableProperty(
+		public static readonly BindableProperty IsLastRowSeparatorVisibleProperty = SettingsBindingUtils.Instance.CreateBindableProperty(
 			(DataFormGroup o) => o.IsLastRowSeparatorVisible, false);
 		internal static readonly BindableProperty ContentBackgroundColorProperty = SettingsBindingUtils.Instance.CreateBindableProperty(
 			(DataFormGroup it) => it.ContentBackgroundColor, default(Color));

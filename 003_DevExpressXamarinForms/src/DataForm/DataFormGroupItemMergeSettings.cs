@@ -8,7 +8,8 @@ namespace DevExpress.XamarinForms.DataForm {
         public static HashSet<string> MergePropertyNames = new HashSet<string>() {
             "AllowCollapse", "ContentPadding", "EditorHorizontalSpacing",
             "HeaderBackgroundColor", "ContentBackgroundColor", "HeaderFontAttributes",
-            "HeaderTextColor", "HeaderFontFamily", "HeaderFontSize", "HeaderPadding", "IsHeaderVisible"
+            "HeaderTextColor", "HeaderFontFamily", "HeaderFontSize", "HeaderPadding", "IsHeaderVisible",
+            "IsLastRowSeparatorVisible"
         };
     }
 }
