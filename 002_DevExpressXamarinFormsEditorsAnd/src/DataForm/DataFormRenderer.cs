@@ -35,6 +35,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
         }
 
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) {
+            base.OnElementPropertyChanged(sender, e);
             switch(e.PropertyName) {
                 case nameof(Element.VerticalOptions):
                 case nameof(Element.HorizontalOptions):
