@@ -111,6 +111,9 @@ namespace DevExpress.XamarinForms.Editors.Android {
                 case IconType.Clear:
                     UpdateClearIconClickListener();
                     break;
+                case IconType.Error:
+                    UpdateErrorIconClickListener();
+                    break;
             }
         }
         protected override void OnElementPropertyChanged(object sender, PropertyChangedEventArgs e) {
@@ -409,9 +412,10 @@ namespace DevExpress.XamarinForms.Editors.Android {
             Task<Drawable> icon2DrawableTask = icon2.ToDrawableAsync();
             // Both drawables are assigned together in one callback, so the pair is never applied
             // half updated.
-            if(icon1DrawableTask.IsCompleted && icon2DrawableTask.IsCompleted)
-                assignDrawableAction(icon1DrawableTask.Result, icon2DrawableTask.Result);
-            else
+            if(icon1DrawableTask.IsCompleted && icon2DrawableTask.IsCompleted) {
+                if(!icon1DrawableTask.IsFaulted && !icon2DrawableTask.IsFaulted)
+                    assignDrawableAction(icon1DrawableTask.Result, icon2DrawableTask.Result);
+            } else
                 Task.Factory.ContinueWhenAll(new Task<Drawable>[] { icon1DrawableTask, icon2DrawableTask }, tasks => {
                     Device.BeginInvokeOnMainThread(() => {
                         // This is the same disposed-control guard as in the single-icon overload.
@@ -657,7 +661,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
             if(double.IsNaN(padding.Left) || double.IsNaN(padding.Top) || double.IsNaN(padding.Right) || double.IsNaN(padding.Bottom))
                 Control.ResetBoxPadding();
             else
-                Control.SetBoxPadding((float)Element.BoxPadding.Left, (float)Element.BoxPadding.Top, (float)Element.BoxPadding.Right, (float)Element.BoxPadding.Bottom, ComplexUnitType.Dip);
+                Control.SetBoxPadding((float)padding.Left, (float)padding.Top, (float)padding.Right, (float)padding.Bottom, ComplexUnitType.Dip);
             Element.NativeSizeChanged();
         }
         void UpdateBottomTextTopIndent() {
@@ -783,6 +787,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
             UpdateDisabledBorderThickness();
             UpdateStartIconClickListener();
             UpdateEndIconClickListener();
+            UpdateErrorIconClickListener();
             UpdateClearIconClickListener();
         }
 
