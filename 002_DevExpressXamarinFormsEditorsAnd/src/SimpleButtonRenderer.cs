@@ -15,6 +15,9 @@ namespace DevExpress.XamarinForms.Editors.Android {
     public class SimpleButtonRenderer : ViewRenderer<SimpleButton, DevExpress.Xamarin.Android.Editors.SimpleButton>, IThemeChangingHandler, global::Android.Views.View.IOnClickListener, global::Android.Views.View.IOnTouchListener {
         float defaultTextSize;
         global::Android.Graphics.Typeface defaultTypeface;
+        int iconVersion;
+        IVisualElementRenderer contentRenderer;
+        RendererContainer contentContainer;
 
         IButtonController Controller { get { return Element; } }
 
@@ -49,9 +52,6 @@ namespace DevExpress.XamarinForms.Editors.Android {
         }
         protected override void OnElementChanged(ElementChangedEventArgs<SimpleButton> e) {
             base.OnElementChanged(e);
-            // The font baseline is reset so it is captured from the native control again after an
-            // element change.
-            defaultTextSize = 0;
             if(e.OldElement != null) {
                 // The handler is detached from the old element so that element no longer calls
                 // into this renderer.
@@ -61,6 +61,8 @@ namespace DevExpress.XamarinForms.Editors.Android {
                 // The native control and its listeners are created only once. They are reused when
                 // the renderer is given a different element.
                 if(Control == null) {
+                    // The font baseline is reset so it is captured from the new native control.
+                    defaultTextSize = 0;
                     SetNativeControl(CreateNativeControl());
                     Control.SetOnClickListener(this);
                     Control.SetOnTouchListener(this);
@@ -208,6 +210,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
         void UpdateIcon() {
             // With no icon, the icon is cleared here and again in the else branch below.
             // NativeSizeChanged is therefore raised twice in that case.
+            var version = ++iconVersion;
             if(Element.Icon == null) {
                 Control.Icon = null;
                 Element.NativeSizeChanged();
@@ -215,12 +218,13 @@ namespace DevExpress.XamarinForms.Editors.Android {
             if(Element.IconVisible && Element.Icon != null) {
                 // The icon is converted off the UI thread. The result is applied on the main
                 // thread, and only if the native control still exists and its Java handle is
-                // alive, because the renderer may be disposed before the conversion finishes.
+                // alive and no newer icon update has started, because the renderer may be
+                // disposed or updated again before the conversion finishes.
                 Task.Factory.StartNew(async () => {
                     var drawable = await ImageConverter.ToDrawableAsync(Element.Icon);
                     var icon = drawable;
                     Device.BeginInvokeOnMainThread(() => {
-                        if(Control != null && Control.Handle != IntPtr.Zero) {
+                        if(version == iconVersion && Control != null && Control.Handle != IntPtr.Zero) {
                             Control.Icon = icon;
                             Element.NativeSizeChanged();
                         }
@@ -234,15 +238,23 @@ namespace DevExpress.XamarinForms.Editors.Android {
         void UpdateContent() {
             var content = Element.Content;
             var context = Context;
+            var oldRenderer = contentRenderer;
+            var oldContainer = contentContainer;
+            contentRenderer = null;
+            contentContainer = null;
             if(content != null) {
                 // A nested native renderer is created for the content view. It is wrapped in
                 // RendererContainer before being assigned as ContentView.
                 var renderer = global::Xamarin.Forms.Platform.Android.Platform.CreateRendererWithContext(content, context);
                 var container = new RendererContainer(context, renderer);
                 Control.ContentView = container;
+                contentRenderer = renderer;
+                contentContainer = container;
             } else {
                 Control.ContentView = null;
             }
+            oldContainer?.Dispose();
+            oldRenderer?.Dispose();
             Element.NativeSizeChanged();
         }
         void UpdateCornerMode() {
@@ -343,7 +355,8 @@ namespace DevExpress.XamarinForms.Editors.Android {
             }
             // The native typeface and size are captured once, before the first custom font
             // overwrites them, so a later return to Font.Default can restore them.
-            // OnElementChanged resets defaultTextSize to 0, so a new element captures again.
+            // defaultTextSize is reset to 0 only when a new native control is created, so a
+            // reused control keeps its original baseline.
             if(defaultTextSize == 0) {
                 defaultTypeface = Control.Typeface;
                 defaultTextSize = Control.TextSize;
