@@ -113,7 +113,7 @@ namespace DevExpress.XamarinForms.DataForm {
             for(int i = 0; i < ActualItemsSource.Count; i++) {
                 // Compares the mapped value with the caller's value via Equals, so the first match
                 // wins when values repeat.
-                if(GetActualSourceValue(ActualItemsSource[i]).Equals(value))
+                if(object.Equals(GetActualSourceValue(ActualItemsSource[i]), value))
                     return i;
             }
             return -1;
