@@ -182,7 +182,7 @@ namespace DevExpress.XamarinForms.DataForm {
             for(int i = 0; i < oldItems.Count; i++) {
                 var oldItem = (DataFormItem) oldItems[i];
                 var newItem = (DataFormItem) newItems[i];
-                if(oldItem.FieldName != newItem.FieldName) {
+                if(!ReferenceEquals(oldItem, newItem)) {
                     itemsForRemove.Add(oldItem);
                     itemsForAdd.Add(newItem);
                 }
