@@ -256,9 +256,8 @@ namespace DevExpress.XamarinForms.DataForm {
 
             settings.EditorWidth = TypedEditorWidth;
             settings.LabelWidth = TypedLabelWidth;
-            // Copied through the property, so the icon-dependent default alignment is always
-            // passed even when none was set.
-            settings.LabelHorizontalAlignment = LabelHorizontalAlignment;
+            // Copied from the field, so the alignment stays null when none was set.
+            settings.LabelHorizontalAlignment = labelHorizontalAlignment;
 
             // Widths must be strictly positive to count as overrides, so an explicit 0 here is
             // dropped, unlike in the getters, which return 0.
