@@ -65,6 +65,8 @@ namespace DevExpress.XamarinForms.DataForm {
                             return false;
                         if (secondType == null && firstType.IsValueType)
                             return false;
+                        if (firstType != null && secondType != null)
+                            return false;
                     }
                 }
                 return true;
