@@ -99,6 +99,8 @@ namespace Tests {
             Assert.Equal("Full name", Item<DataFormItem>(form, "Name").LabelText);
             Assert.Equal("{0:N1}", Item<DataFormItem>(form, "Weight").DisplayFormat);
             Assert.Equal(new[] { "Age", "Name" }, source.GetGroupItems("Main").Select(i => i.FieldName));
+            form.EditorLabelHorizontalAlignment = LayoutAlignment.Center;
+            Assert.Equal(LayoutAlignment.Center, DataFormEditorMergedInfo.Make(Item<DataFormItem>(form, "Name"), form).LabelHorizontalAlignment);
 
             form.DataObject = new Signup();
             Assert.Equal("your login", Item<DataFormTextItem>(form, "Login").Placeholder);
@@ -120,6 +122,9 @@ namespace Tests {
             Assert.Equal("05/17/1990", Item<DataFormItem>(form, "Born").GetDisplayText());
             Item<DataFormItem>(form, "Name").SetValue("Bo");
             Assert.Equal("Bo", record["Name"]);
+
+            form.DataObject = new Dictionary<string, object> { ["Name"] = "Cy", ["Age"] = "thirty", ["Born"] = new DateTime(1991, 1, 2), ["Note"] = null };
+            Assert.IsType<DataFormTextItem>(Item<DataFormItem>(form, "Age"));
         }
 
         public class Pet {
@@ -168,6 +173,11 @@ namespace Tests {
             Assert.False(source.GetGroup("Contact").IsCollapsed);
             Assert.Equal(new[] { "Phone", "Mail" }, source.GetGroupItems("Contact").Select(i => i.FieldName));
             Assert.Equal("Mail", form.GetItem(2, 1).FieldName);
+            var oldPhone = Item<DataFormItem>(form, "Phone");
+            var phone = new DataFormTextItem { FieldName = "Phone", GroupName = "Contact" };
+            form.Items[form.Items.IndexOf(oldPhone)] = phone;
+            Assert.Contains(phone, source.GetGroupItems("Contact"));
+            Assert.DoesNotContain(oldPhone, source.GetGroupItems("Contact"));
 
             var page = new ContentPage { Content = form };
             page.Resources.MergedDictionaries.Add(new LightTheme());
@@ -269,6 +279,10 @@ namespace Tests {
             Assert.Equal(2, city.ActualItemsSource.Count);
             Assert.Equal(1, city.GetIndexByValue(9));
             Assert.Equal(5, city.GetValueByIndex(0));
+
+            var byName = new DataFormComboBoxItem { ValueMember = "Name" };
+            byName.MakeItemSource(new[] { new City { Id = 1 }, new City { Id = 2, Name = "Rome" } });
+            Assert.Equal(1, byName.GetIndexByValue("Rome"));
         }
 
         [Fact]

@@ -224,5 +224,17 @@ namespace Tests {
             Assert.True(native.Form.Groups.Single(x => x.GroupName == "Address").IsCollapsed);
             Assert.True(native.Provider.GetGroup(g).Collapsed);
         }
+
+        [Fact]
+        public void GroupOwnLastRowSeparatorAndFormEnabledStateReachTheNativeForm() {
+            var native = new NativeSide();
+            native.Form.IsLastRowSeparatorVisible = true;
+            native.Form.Groups.Single(x => x.GroupName == "Address").IsLastRowSeparatorVisible = false;
+            Assert.False(native.Provider.GetGroup(native.Find("Name").Group).LastRowSeparatorVisible);
+            Assert.True(native.Provider.GetGroup(native.Find("Weight").Group).LastRowSeparatorVisible);
+
+            native.Form.IsEnabled = false;
+            Assert.False(native.View.Enabled);
+        }
     }
 }

@@ -109,5 +109,21 @@ namespace Tests {
             Assert.True(JavaHeap.PeerOf<Native.IOnEditActionListener>(native, "onEditActionListener").OnEditorAction(ImeAction.Next));
             Assert.False(element.IsFocused);
         }
+
+        [Fact]
+        public void ErrorIconClickReachesTheElement() {
+            int clicks = 0;
+            var element = new DevExpress.XamarinForms.Editors.TextEdit();
+            element.ErrorIconClicked += (s, e) => clicks++;
+            var native = Render<TextEditRenderer>(element).Control;
+            JavaHeap.PeerOf<Native.OnClickHandledListener>(native, "errorIconClickedListener").OnHandledClick(native);
+            Assert.Equal(1, clicks);
+
+            var later = new DevExpress.XamarinForms.Editors.TextEdit();
+            native = Render<TextEditRenderer>(later).Control;
+            later.ErrorIconClicked += (s, e) => clicks++;
+            JavaHeap.PeerOf<Native.OnClickHandledListener>(native, "errorIconClickedListener").OnHandledClick(native);
+            Assert.Equal(2, clicks);
+        }
     }
 }
