@@ -29,7 +29,7 @@ namespace DevExpress.XamarinForms.DataForm {
 		internal abstract EditorType EditorType { get; }
 
 		public static readonly BindableProperty GroupNameProperty =
-			BindingUtils.Instance.CreateBindableProperty<DataFormItem, string>(o => o.GroupName, "<default>");
+			BindingUtils.Instance.CreateBindableProperty<DataFormItem, string>(o => o.GroupName, DataFormGroup.DefaultGroupName);
 
 		public string GroupName {
 			get { return (string)GetValue(GroupNameProperty); }
@@ -429,7 +429,7 @@ namespace DevExpress.XamarinForms.DataForm {
 		/// </summary>
 		internal string GetGroupName() {
 			if(string.IsNullOrEmpty(GroupName))
-				return "<default>";
+				return DataFormGroup.DefaultGroupName;
 			return GroupName;
 		}
 		internal virtual void ConfigureEditor(VisualElement editor) {
