@@ -221,8 +221,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
                 // alive and no newer icon update has started, because the renderer may be
                 // disposed or updated again before the conversion finishes.
                 Task.Factory.StartNew(async () => {
-                    var drawable = await ImageConverter.ToDrawableAsync(Element.Icon);
-                    var icon = drawable;
+                    var icon = await ImageConverter.ToDrawableAsync(Element.Icon);
                     Device.BeginInvokeOnMainThread(() => {
                         if(version == iconVersion && Control != null && Control.Handle != IntPtr.Zero) {
                             Control.Icon = icon;

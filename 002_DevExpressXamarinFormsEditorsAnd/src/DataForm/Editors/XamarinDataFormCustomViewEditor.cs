@@ -131,8 +131,8 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
                 }
                 // An existing content description is kept; the item's AutomationId is used only
                 // when it was set explicitly.
-                if(nativeView!=null && string.IsNullOrEmpty(nativeView.ContentDescription) && ((BindableObject)item).IsSet(VisualElement.AutomationIdProperty))
-                { nativeView.ContentDescription = ((global::Xamarin.Forms.Element)customItem).AutomationId; }
+                if(nativeView!=null && string.IsNullOrEmpty(nativeView.ContentDescription) && item.IsSet(VisualElement.AutomationIdProperty))
+                { nativeView.ContentDescription = customItem.AutomationId; }
             }
         }
 

@@ -34,7 +34,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
             get => !XFEditor?.IsEnabled ?? false;
             set {
                 if(XFEditor!=null)
-                { ((global::Xamarin.Forms.VisualElement)XFEditor).IsEnabled = !value; }
+                { XFEditor.IsEnabled = !value; }
             }
         }
 
@@ -85,7 +85,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
             XFEditor = (TXFEditor)Item.CreateEditor();
             if(XFEditor!=null)
             {
-                ((global::Xamarin.Forms.Element)(object)XFEditor).Parent = xfDataForm;
+                XFEditor.Parent = xfDataForm;
                 renderer = global::Xamarin.Forms.Platform.Android.Platform.CreateRendererWithContext(XFEditor, context);
                 // Registering the renderer lets later Platform.GetRenderer lookups for this
                 // element find it instead of creating another one.
@@ -131,7 +131,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
             // configured one.
             Item.ConfigureEditor(XFEditor);
             if(NativeView!=null)
-            { NativeView.ContentDescription = ((global::Xamarin.Forms.Element)(object)XFEditor).AutomationId;  }
+            { NativeView.ContentDescription = XFEditor.AutomationId;  }
             ConfigureEditor();
         }
 
@@ -145,7 +145,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors {
                 {
                     XFEditor.Focused -= XFEditorOnFocused;
                     XFEditor.Unfocused -= XFEditorOnFocused;
-                    ((global::Xamarin.Forms.Element)(object)XFEditor).Parent = null;
+                    XFEditor.Parent = null;
                 }
                 nativeView = null;
                 DisplayTextProvider = null;
