@@ -16,7 +16,6 @@ namespace DevExpress.XamarinForms.Editors.Android {
         float defaultTextSize;
         global::Android.Graphics.Typeface defaultTypeface;
         int iconVersion;
-        IVisualElementRenderer contentRenderer;
         RendererContainer contentContainer;
 
         IButtonController Controller { get { return Element; } }
@@ -237,9 +236,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
         void UpdateContent() {
             var content = Element.Content;
             var context = Context;
-            var oldRenderer = contentRenderer;
             var oldContainer = contentContainer;
-            contentRenderer = null;
             contentContainer = null;
             if(content != null) {
                 // A nested native renderer is created for the content view. It is wrapped in
@@ -247,13 +244,12 @@ namespace DevExpress.XamarinForms.Editors.Android {
                 var renderer = global::Xamarin.Forms.Platform.Android.Platform.CreateRendererWithContext(content, context);
                 var container = new RendererContainer(context, renderer);
                 Control.ContentView = container;
-                contentRenderer = renderer;
                 contentContainer = container;
             } else {
                 Control.ContentView = null;
             }
             oldContainer?.Dispose();
-            oldRenderer?.Dispose();
+            oldContainer?.renderer.Dispose();
             Element.NativeSizeChanged();
         }
         void UpdateCornerMode() {
