@@ -109,6 +109,29 @@ namespace Tests {
         }
 
         [Fact]
+        public void DateAndTimeIconHandlersAndCommandsSetAfterRenderingGetTheTaps() {
+            int taps = 0;
+            var date = new DateEdit();
+            NativeDateEdit nativeDate = Render<DateEditRenderer>(date).Control;
+            date.DateIconClicked += (s, e) => taps++;
+            JavaHeap.PeerOf<DevExpress.Xamarin.Android.Editors.OnClickHandledListener>(nativeDate, "dateIconClickedListener").OnHandledClick(nativeDate);
+            date = new DateEdit();
+            nativeDate = Render<DateEditRenderer>(date).Control;
+            date.DateIconCommand = new Command(() => taps++);
+            JavaHeap.PeerOf<DevExpress.Xamarin.Android.Editors.OnClickHandledListener>(nativeDate, "dateIconClickedListener").OnHandledClick(nativeDate);
+
+            var time = new TimeEdit();
+            NativeTimeEdit nativeTime = Render<TimeEditRenderer>(time).Control;
+            time.TimeIconClicked += (s, e) => taps++;
+            JavaHeap.PeerOf<DevExpress.Xamarin.Android.Editors.OnClickHandledListener>(nativeTime, "timeIconClickedListener").OnHandledClick(nativeTime);
+            time = new TimeEdit();
+            nativeTime = Render<TimeEditRenderer>(time).Control;
+            time.TimeIconCommand = new Command(() => taps++);
+            JavaHeap.PeerOf<DevExpress.Xamarin.Android.Editors.OnClickHandledListener>(nativeTime, "timeIconClickedListener").OnHandledClick(nativeTime);
+            Assert.Equal(4, taps);
+        }
+
+        [Fact]
         public void TimeEditSetToShowItsPickerOpensItWhenRendered() {
             NativeTimeEdit native = Render<TimeEditRenderer>(new TimeEdit { IsPickerShown = true }).Control;
             Assert.Contains(JavaHeap.CallsOf(native), c => c.Name == "showTimeDialog");

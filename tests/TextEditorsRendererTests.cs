@@ -124,6 +124,15 @@ namespace Tests {
             later.ErrorIconClicked += (s, e) => clicks++;
             JavaHeap.PeerOf<Native.OnClickHandledListener>(native, "errorIconClickedListener").OnHandledClick(native);
             Assert.Equal(2, clicks);
+
+            var withCommand = new DevExpress.XamarinForms.Editors.TextEdit();
+            native = Render<TextEditRenderer>(withCommand).Control;
+            withCommand.ErrorIconCommand = new Command(() => clicks++);
+            JavaHeap.PeerOf<Native.OnClickHandledListener>(native, "errorIconClickedListener").OnHandledClick(native);
+            Assert.Equal(3, clicks);
+
+            withCommand.ErrorColor = Color.Red;
+            Assert.Equal(Color.Red.ToAndroidIconColorDX().ToArgb(), native.ErrorIconColor);
         }
     }
 }

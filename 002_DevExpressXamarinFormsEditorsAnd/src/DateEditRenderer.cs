@@ -82,10 +82,19 @@ namespace DevExpress.XamarinForms.Editors.Android {
 				case nameof(DateEdit.IsPickerShown):
 					UpdateDialogState();
 					break;
+				case nameof(DateEdit.DateIconCommand):
+					UpdateDateIconClickListener();
+					break;
 			}
 			// Unlike the numeric renderer, every property reaches the base handler, including the
 			// ones handled above.
 			base.OnElementPropertyChanged(sender, e);
+		}
+		protected override void IconClickedHandlerChanged(object sender, IconClickedEventArgs e) {
+			if(e.IconType == IconType.Date)
+				UpdateDateIconClickListener();
+			else
+				base.IconClickedHandlerChanged(sender, e);
 		}
 		protected override void OnIconPropertyChanged(object sender, IconPropertyChangedArgs e) {
 			switch(e.IconType) {

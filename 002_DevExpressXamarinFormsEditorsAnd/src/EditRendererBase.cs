@@ -160,6 +160,9 @@ namespace DevExpress.XamarinForms.Editors.Android {
                 case nameof(Element.ClearIconCommand):
                     UpdateClearIconClickListener();
                     break;
+                case nameof(Element.ErrorIconCommand):
+                    UpdateErrorIconClickListener();
+                    break;
                 case nameof(Element.LabelText):
                     UpdateLabelText();
                     break;
@@ -261,6 +264,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
                     break;
                 case nameof(Element.ErrorColor):
                     UpdateErrorColor();
+                    UpdateErrorIconColor();
                     break;
                 case nameof(Element.IconColor):
                     UpdateIconsColors();

@@ -81,10 +81,17 @@ namespace DevExpress.XamarinForms.Editors.Android {
                 case "IsPickerShown":
                     UpdateDialogState();
                     break;
+                case "TimeIconCommand":
+                    UpdateTimeIconClickListener();
+                    break;
                 default:
                     base.OnElementPropertyChanged(sender, e);
                     break;
             }
+        }
+        protected override void IconClickedHandlerChanged(object sender, IconClickedEventArgs e) {
+            if(e.IconType == IconType.Time) UpdateTimeIconClickListener();
+            else base.IconClickedHandlerChanged(sender, e);
         }
         protected override void OnIconPropertyChanged(object sender, IconPropertyChangedArgs e) {
             if(e.IconType == IconType.Time) UpdateTimeIcon();
