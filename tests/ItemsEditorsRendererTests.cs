@@ -38,6 +38,9 @@ namespace Tests {
             Assert.Equal("Bern", adapter.GetTextFormatted(1).ToString());
             var formatter = JavaHeap.PeerOf<NativeComboBoxEdit.IFormatter>(native, "formatter");
             Assert.Equal("Oslo", formatter.Format(adapter.GetItem(2)));
+
+            edit.ItemTemplate = new DataTemplate(typeof(Label));
+            Assert.NotNull(JavaHeap.PeerOf<ItemSourceAdapter>(native, "adapter").ItemTextTint);
         }
 
         [Fact]
@@ -88,10 +91,14 @@ namespace Tests {
             edit.QuerySubmitted += (s, e) => submitted = e;
             JavaHeap.PeerOf<NativeAutoCompleteEdit.ISuggestionChosenListener>(native, "suggestionChosenListener").OnSuggestionChosen(native, adapter.GetItem(1));
             Assert.Same(Cities[1], chosen);
-            edit.Text = "Bern";
+            native.Text = "Bern";
+            var textChanged = JavaHeap.PeerOf<NativeAutoCompleteEdit.ITextChangedListener>(native, "textChangedListener");
+            textChanged.OnTextChanged(native, new Java.Lang.String("Bern"), DevExpress.Xamarin.Android.Editors.AutoCompleteTextChangeReason.SuggestionChosen);
             JavaHeap.PeerOf<NativeAutoCompleteEdit.IQuerySubmittedListener>(native, "querySubmittedListener").OnQuerySubmitted(native, new Java.Lang.String("Bern"), adapter.GetItem(1));
             Assert.Equal("Bern", submitted.Text);
             Assert.Same(Cities[1], submitted.ChosenSuggestion);
+            textChanged.OnTextChanged(native, new Java.Lang.String("Oslo"), DevExpress.Xamarin.Android.Editors.AutoCompleteTextChangeReason.ProgrammaticChange);
+            Assert.Null(edit.ChosenSuggestion);
         }
     }
 }

@@ -4,6 +4,7 @@ using Android.Runtime;
 using DevExpress.XamarinForms.Editors;
 using DevExpress.XamarinForms.Editors.Android;
 using DevExpress.XamarinForms.Editors.Internal;
+using DevExpress.XamarinForms.Editors.Themes;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Xunit;
@@ -63,6 +64,21 @@ namespace Tests {
         }
 
         [Fact]
+        public void AThemeSwitchLeavesOneHandlerForANativeUpClick() {
+            var edit = new NumericEdit { Value = 1, MinValue = 0, MaxValue = 10 };
+            var page = new ContentPage { Content = edit };
+            page.Resources.MergedDictionaries.Add(new LightTheme());
+            NativeNumericEdit native = Render<NumericEditRenderer>(edit).Control;
+            int clicks = 0;
+            edit.UpIconClicked += (s, e) => clicks++;
+            page.Resources.MergedDictionaries.Clear();
+            page.Resources.MergedDictionaries.Add(new DarkTheme());
+            JavaHeap.PeerOf<NativeNumericEdit.IIconClickedListener>(native, "iconClickedListener").OnUpClicked();
+            Assert.Equal(2m, edit.Value);
+            Assert.Equal(1, clicks);
+        }
+
+        [Fact]
         public void TextTypedNativelyReachesValue() {
             var edit = new NumericEdit { Value = 1, MaxValue = 50, AllowLooping = false };
             var renderer = Render<NumericEditRenderer>(edit);
@@ -100,6 +116,9 @@ namespace Tests {
             Assert.Equal(NativeTimeFormatMode.H24, native.TimeFormatMode);
             edit.TimeFormatMode = TimeFormatMode.HourFormat12;
             Assert.Equal(NativeTimeFormatMode.H12, native.TimeFormatMode);
+            JavaHeap.Set(native, "displayText", new Java.Lang.String("02:30 PM"));
+            edit.Format = "hh:mm tt";
+            Assert.Equal("02:30 PM", edit.DisplayText);
 
             var picked = new DateTime(2024, 5, 17, 9, 5, 0);
             JavaHeap.Set(native, "time", picked.ToJavaDate());

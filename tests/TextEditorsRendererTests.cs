@@ -75,6 +75,21 @@ namespace Tests {
         }
 
         [Fact]
+        public void ReadOnlySelectionAndDefaultLabelFontKeepTheNativeState() {
+            var element = new DevExpress.XamarinForms.Editors.TextEdit { Text = "Hello", IsReadOnly = true };
+            var native = Render<TextEditRenderer>(element).Control;
+            element.SetSelection(1, 2);
+            Assert.DoesNotContain(JavaHeap.CallsOf(native), c => c.Name == "setSelection");
+
+            var typeface = Android.Graphics.Typeface.Create("serif", Android.Graphics.TypefaceStyle.Normal);
+            native.LabelTypeface = typeface;
+            JavaHeap.Set(native, "labelTextSize", 42f);
+            element.LabelFontSize = 20;
+            element.LabelFontSize = 0;
+            Assert.Same(typeface, native.LabelTypeface);
+        }
+
+        [Fact]
         public void TypingTheEditActionAndTheClearIconReachTheElement() {
             var element = new DevExpress.XamarinForms.Editors.TextEdit();
             var native = Render<TextEditRenderer>(element).Control;

@@ -207,15 +207,14 @@ namespace DevExpress.XamarinForms.Editors.Android {
             // if a native reason is not listed below.
             AutoCompleteEditTextChangeReason reason = AutoCompleteEditTextChangeReason.UserInput;
             switch (e.Reason) {
-            // The chosen suggestion is reset for suggestion-driven and user-driven changes, but
-            // kept for programmed ones. Setting Text from code therefore leaves ChosenSuggestion
-            // as it was.
+            // The chosen suggestion is kept for suggestion-driven changes, but reset for
+            // user-driven and programmed ones.
             case Xamarin.Android.Editors.AutoCompleteTextChangeReason.SuggestionChosen:
                 reason = AutoCompleteEditTextChangeReason.SuggestionChosen;
-                Controller.SetValueFromRenderer(AutoCompleteEdit.ChosenSuggestionPropertyKey, null);
                 break;
             case Xamarin.Android.Editors.AutoCompleteTextChangeReason.ProgrammaticChange:
                 reason = AutoCompleteEditTextChangeReason.ProgrammaticChange;
+                Controller.SetValueFromRenderer(AutoCompleteEdit.ChosenSuggestionPropertyKey, null);
                 break;
             case Xamarin.Android.Editors.AutoCompleteTextChangeReason.UserInput:
                 reason = AutoCompleteEditTextChangeReason.UserInput;

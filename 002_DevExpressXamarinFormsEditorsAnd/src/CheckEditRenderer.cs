@@ -236,7 +236,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
             }
             if(font == Font.Default) {
                 Control.LabelTypeface = defaultLabelTypeface;
-                Control.LabelTextSize = defaultLabelTextSize;
+                Control.SetLabelTextSize(ComplexUnitType.Px, defaultLabelTextSize);
             } else {
                 Control.LabelTypeface = font.ToTypeface();
                 // Forms font sizes are applied in scaled pixels.

@@ -188,6 +188,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
 				: new ItemSourceAdapter(Context, Element.CollectionWrapper, Element.ItemFormatter);
 			UpdateFilterExpression();
 			UpdateDropDownSelectedItemBackgroundColor();
+			UpdateItemTextTint();
 			UpdateDropDownItemFont();
 			UpdateDropDownItemPadding();
 			Control.SetAdapter(adapter);

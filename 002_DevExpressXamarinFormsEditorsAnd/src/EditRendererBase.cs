@@ -35,6 +35,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
         float defaultFontTextSize;
         Typeface defaultTextTypeface;
         float defaultLabelFontTextSize;
+        Typeface defaultLabelTypeface;
         float defaultBottomFontTextSize;
         Typeface defaultBottomTextTypeface;
         protected virtual ImeAction DefaultImeOptions { get; } = ImeAction.Done;
@@ -450,15 +451,15 @@ namespace DevExpress.XamarinForms.Editors.Android {
             if(finalFont == Font.Default && defaultLabelFontTextSize == 0) return;
             // The native default size is captured only the first time a non-default font is
             // applied, so it can be restored later.
-            if(defaultLabelFontTextSize == 0)
+            if(defaultLabelFontTextSize == 0) {
+                defaultLabelTypeface = Control.LabelTypeface;
                 defaultLabelFontTextSize = Control.LabelTextSize;
+            }
             // Returning to the default font restores the captured size in raw pixels (for example
             // 42 px as read from the control), because that is the unit LabelTextSize reported.
             // Custom fonts are set in sp.
             if(finalFont == Font.Default) {
-                // The label reuses the text typeface captured by UpdateTextFont. It gets no
-                // typeface field of its own.
-                Control.LabelTypeface = defaultTextTypeface;
+                Control.LabelTypeface = defaultLabelTypeface;
                 Control.SetLabelTextSize(ComplexUnitType.Px, defaultLabelFontTextSize);
             } else {
                 Control.LabelTypeface = finalFont.ToTypeface();
@@ -486,9 +487,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
 
         void UpdateTextFont() {
             var finalFont = FontBuilder.CreateFont(Element.TextFontAttributes, Element.TextFontFamily, Element.DefaultThemeStyle.ActualTextFontSize);
-            // The lazy capture and restore rule is the same as in UpdateLabelFont. UpdateAll calls
-            // this before UpdateLabelFont, so the typeface is already captured when the label
-            // needs it.
+            // The lazy capture and restore rule is the same as in UpdateLabelFont.
             if(finalFont == Font.Default && defaultFontTextSize == 0) return;
             if(defaultFontTextSize == 0) {
                 defaultTextTypeface = Control.TextTypeface;

@@ -38,15 +38,10 @@ namespace DevExpress.XamarinForms.Editors.Android {
 		}
 		protected override void OnElementChanged(ElementChangedEventArgs<NumericEdit> e) {
 			base.OnElementChanged(e);
-			// Handlers are attached in UpdateAll, so they are removed here when the element is
-			// replaced. Without this a reused Control would raise events for both the old and the
-			// new element.
-			if(e.OldElement != null) {
-				Control.TextChanged -= TextChanged;
-				Control.UpClicked -= UpClicked;
-				Control.DownClicked -= DownClicked;
-				Control.ClearClicked -= ClearClicked;
-			}
+			// UpdateAll attaches each handler once per control and per element, so only the old
+			// element's manager is detached here when the element is replaced.
+			if(e.OldElement != null)
+				e.OldElement.Manager.TextChanged -= OnManagerTextChanged;
 		}
 		/// <summary>
 		/// Keeps the caret in place when the manager rewrites the text. If the old native text
@@ -240,10 +235,15 @@ namespace DevExpress.XamarinForms.Editors.Android {
 			UpdateDisabledAffixColor();
 			Control.SetSelectAllOnFocus(Element.SelectValueOnFocus);
 			// Native events are subscribed only after the initial visual setup, so that setup
-			// raises no text callbacks into the manager.
+			// raises no text callbacks into the manager. UpdateAll runs again on a theme switch, so
+			// each handler is removed before it is added.
+			Control.TextChanged -= TextChanged;
 			Control.TextChanged += TextChanged;
+			Control.UpClicked -= UpClicked;
 			Control.UpClicked += UpClicked;
+			Control.DownClicked -= DownClicked;
 			Control.DownClicked += DownClicked;
+			Control.ClearClicked -= ClearClicked;
 			Control.ClearClicked += ClearClicked;
 			Element.Manager.AllowNullValue = Element.AllowNullValue;
 			Element.Manager.AllowLooping = Element.AllowLooping;
@@ -256,6 +256,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
 			Element.Manager.DisplayFormat = Element.DisplayFormat;
 			// The manager subscription comes after all its properties are set, and the text is
 			// then copied once explicitly.
+			Element.Manager.TextChanged -= OnManagerTextChanged;
 			Element.Manager.TextChanged += OnManagerTextChanged;
 			Control.Text = Element.Manager.Text;
 		}

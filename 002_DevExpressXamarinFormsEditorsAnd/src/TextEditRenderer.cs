@@ -268,8 +268,6 @@ namespace DevExpress.XamarinForms.Editors.Android {
 			if(!Element.IsReadOnly && (!Element.SelectionOnFocus || Control.RequestFocus())) {
 				Control.SetSelection(start, end);
 			}
-
-			Control.SetSelection(start, end); 
 		}
 
 		protected virtual void UpdateKeyboard() {

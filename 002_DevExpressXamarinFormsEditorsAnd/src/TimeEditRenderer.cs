@@ -77,6 +77,7 @@ namespace DevExpress.XamarinForms.Editors.Android {
                     break;
                 case "Format":
                     UpdateFormat();
+                    SetDisplayTextFromNative();
                     break;
                 case "IsPickerShown":
                     UpdateDialogState();
