@@ -69,6 +69,7 @@ namespace Tests {
         public void AutoCompleteTypedTextRaisesTextChangedAsUserInput() {
             var edit = new AutoCompleteEdit();
             var native = Render<AutoCompleteEditRenderer>(edit).Control;
+            Assert.Equal(Android.Views.InputMethods.ImeAction.Search, native.ImeActionOptions);
             var reasons = new List<AutoCompleteEditTextChangeReason>();
             edit.TextChanged += (s, e) => reasons.Add(e.Reason);
             native.Text = "Ber";

@@ -27,7 +27,7 @@ namespace Tests {
 
         [Fact]
         public void NumericEditValueBoundsAndFormatReachNativeText() {
-            var edit = new NumericEdit { Value = 42.5m, MinValue = 0, MaxValue = 100, DisplayFormat = "{0:N2} kg", AllowLooping = false };
+            var edit = new NumericEdit { Value = 42.5m, MinValue = 0, MaxValue = 100, DisplayFormat = "{0:N2} kg" };
             NativeNumericEdit native = Render<NumericEditRenderer>(edit).Control;
             Assert.Equal("42.50 kg", native.Text);
 
@@ -43,7 +43,7 @@ namespace Tests {
 
         [Fact]
         public void NativeUpDownClicksStepAndStopAtBoundsOrLoop() {
-            var edit = new NumericEdit { Value = 9, MinValue = 0, MaxValue = 10, AllowLooping = false };
+            var edit = new NumericEdit { Value = 9, MinValue = 0, MaxValue = 10 };
             NativeNumericEdit native = Render<NumericEditRenderer>(edit).Control;
             var icons = JavaHeap.PeerOf<NativeNumericEdit.IIconClickedListener>(native, "iconClickedListener");
 
@@ -80,7 +80,7 @@ namespace Tests {
 
         [Fact]
         public void TextTypedNativelyReachesValue() {
-            var edit = new NumericEdit { Value = 1, MaxValue = 50, AllowLooping = false };
+            var edit = new NumericEdit { Value = 1, MaxValue = 50 };
             var renderer = Render<NumericEditRenderer>(edit);
             NativeNumericEdit native = renderer.Control;
             JavaHeap.Set(native, "decimalSeparator", ',');

@@ -72,6 +72,7 @@ namespace Tests {
             element.MaxLineCount = 5;
             Assert.Equal(2, native.MinLineCount);
             Assert.Equal(5, native.MaxLineCount);
+            Assert.Equal(ImeAction.None, native.ImeActionOptions);
         }
 
         [Fact]

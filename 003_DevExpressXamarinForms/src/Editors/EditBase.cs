@@ -27,7 +27,7 @@ namespace DevExpress.XamarinForms.Editors {
         public static readonly BindableProperty IsEndIconVisibleProperty = BindingUtils.Instance.CreateBindableProperty((EditBase t) => t.IsEndIconVisible, true);
         public static readonly BindableProperty IsErrorIconVisibleProperty = BindingUtils.Instance.CreateBindableProperty((EditBase t) => t.IsErrorIconVisible, true);
         public static readonly BindableProperty ClearIconVisibilityProperty = BindingUtils.Instance.CreateBindableProperty((TextEditBase t) => t.ClearIconVisibility, IconVisibility.Auto);
-        public static readonly BindableProperty ReturnTypeProperty = builder.Create(it => it.ReturnType).WithDefaultValue(ReturnType.Done).AsProperty();
+        public static readonly BindableProperty ReturnTypeProperty = builder.Create(it => it.ReturnType).WithDefaultValue(ReturnType.Default).AsProperty();
         public static readonly BindableProperty LabelTextProperty = BindingUtils.Instance.CreateBindableProperty((EditBase t) => t.LabelText, null);
         public static readonly BindableProperty PlaceholderTextProperty = BindingUtils.Instance.CreateBindableProperty((EditBase t) => t.PlaceholderText, null);
         public static readonly BindableProperty HelpTextProperty = BindingUtils.Instance.CreateBindableProperty((EditBase t) => t.HelpText, null);

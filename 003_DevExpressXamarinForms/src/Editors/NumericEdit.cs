@@ -26,10 +26,10 @@ namespace DevExpress.XamarinForms.Editors {
         /// </summary>
         public static readonly BindableProperty MaxDecimalDigitCountProperty = builder.Register(x => x.MaxDecimalDigitCount).WithDefaultValue(-1).AsProperty();
         /// <summary>
-        /// Looping is on by default. This setting decides what a step beyond MinValue or MaxValue
-        /// does, so leaving it on changes that result.
+        /// Looping is off by default, so a step or a typed value beyond MinValue or MaxValue is
+        /// clamped to that limit; with looping on it wraps to the other limit.
         /// </summary>
-        public static readonly BindableProperty AllowLoopingProperty = builder.Register(x => x.AllowLooping).WithDefaultValue(true).AsProperty();
+        public static readonly BindableProperty AllowLoopingProperty = builder.Register(x => x.AllowLooping).WithDefaultValue(false).AsProperty();
         public static readonly BindableProperty SelectValueOnFocusProperty = builder.Register(x => x.SelectValueOnFocus).AsProperty();
         public static readonly BindableProperty DisplayFormatProperty = builder.Register(t => t.DisplayFormat).WithDefaultValue(String.Empty).AsProperty();
         public static readonly BindableProperty AllowNullValueProperty = builder.Register(t => t.AllowNullValue).WithDefaultValue(false).AsProperty();
