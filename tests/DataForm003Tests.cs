@@ -112,6 +112,31 @@ namespace Tests {
             Assert.Equal("D", Item<DataFormDateItem>(form, "Since").DisplayFormat);
         }
 
+        public class Badge {
+            [DataFormDisplayOptions(LabelText = "Ident", LabelMinWidth = 0)]
+            [DataFormItemPosition(RowOrder = 1)]
+            public int Id { get; }
+            [DataFormDateEditor(MinDate = "12/31/2020")]
+            public DateTime Since { get; set; }
+        }
+
+        [Fact]
+        public void AttributesKeepReadOnlyRowSpanZeroWidthsAndInvariantDates() {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try {
+                var form = new DataFormView { DataObject = new Badge(), EditorLabelMinWidth = 50 };
+                new DataFormDataSource(form);
+                var id = DataFormEditorMergedInfo.Make(Item<DataFormItem>(form, "Id"), form);
+                Assert.True(id.IsReadOnly);
+                Assert.Equal(1, id.RowSpan);
+                Assert.Equal(0, id.MinLabelWidth);
+                Assert.Equal(new DateTime(2020, 12, 31), Item<DataFormDateItem>(form, "Since").MinDate);
+            } finally {
+                CultureInfo.CurrentCulture = culture;
+            }
+        }
+
         [Fact]
         public void DictionaryEntriesBecomeItemsThatReadAndWriteTheEntries() {
             var record = new Dictionary<string, object> { ["Name"] = "Ann", ["Age"] = 30, ["Born"] = new DateTime(1990, 5, 17), ["Note"] = null };

@@ -33,15 +33,15 @@ namespace DevExpress.XamarinForms.DataForm {
         /// </summary>
         public string MinDate {
             get {
-                // Read back in invariant culture, so the result can differ from the text that was
-                // assigned.
+                // Read back in invariant culture, as parsed, so only the form can differ from the
+                // text that was assigned.
                 return minDate.ToString(CultureInfo.InvariantCulture);
             }
             set {
                 DateTime val;
-                // Text is parsed with the current culture; text that fails to parse is ignored and
+                // Text is parsed in invariant culture; text that fails to parse is ignored and
                 // leaves the previous limit and the set flag unchanged.
-                if(DateTime.TryParse(value, out val)) {
+                if(DateTime.TryParse(value, CultureInfo.InvariantCulture, out val)) {
                     minDate = val;
                     OnPropertySet(nameof(MinDate));
                 }
@@ -56,7 +56,7 @@ namespace DevExpress.XamarinForms.DataForm {
             }
             set {
                 DateTime val;
-                if(DateTime.TryParse(value, out val)) {
+                if(DateTime.TryParse(value, CultureInfo.InvariantCulture, out val)) {
                     maxDate = val;
                     OnPropertySet(nameof(MaxDate));
                 }

@@ -259,12 +259,10 @@ namespace DevExpress.XamarinForms.DataForm {
             // Copied from the field, so the alignment stays null when none was set.
             settings.LabelHorizontalAlignment = labelHorizontalAlignment;
 
-            // Widths must be strictly positive to count as overrides, so an explicit 0 here is
-            // dropped, unlike in the getters, which return 0.
-            if(minEditorWidth > 0) settings.EditorMinWidth = minEditorWidth;
-            if(maxEditorWidth > 0) settings.EditorMaxWidth = maxEditorWidth;
-            if(minLabelWidth > 0) settings.LabelMinWidth = minLabelWidth;
-            if(maxLabelWidth > 0) settings.LabelMaxWidth = maxLabelWidth;
+            if(minEditorWidth >= 0) settings.EditorMinWidth = minEditorWidth;
+            if(maxEditorWidth >= 0) settings.EditorMaxWidth = maxEditorWidth;
+            if(minLabelWidth >= 0) settings.LabelMinWidth = minLabelWidth;
+            if(maxLabelWidth >= 0) settings.LabelMaxWidth = maxLabelWidth;
             if(this.labelPosition != null) settings.LabelPosition = labelPosition;
             // The indent counts as set at zero or above, so an explicit 0 indent is passed on.
             if(labelIndent >= 0) settings.LabelIndent = labelIndent;

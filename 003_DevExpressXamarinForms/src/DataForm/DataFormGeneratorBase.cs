@@ -111,7 +111,7 @@ namespace DevExpress.XamarinForms.DataForm {
         void MergeDisplayOptionsData(DataFormItem propertyItem, DataFormItemDisplayOptionsData displayOptions) {
             propertyItem.GroupName = displayOptions.GroupName;
             propertyItem.LabelIcon = displayOptions.LabelIcon;
-            propertyItem.IsReadOnly = displayOptions.IsReadonly;
+            propertyItem.IsReadOnly |= displayOptions.IsReadonly;
             if (displayOptions.LabelText != null)
                 propertyItem.LabelText = displayOptions.LabelText;
             if (displayOptions.HelpText != null)
@@ -121,8 +121,8 @@ namespace DevExpress.XamarinForms.DataForm {
         }
 
         /// <summary>
-        /// Row order, span and in-row order are all copied together, with no check for unset
-        /// values.
+        /// Row order, span and in-row order are all copied together; an unset span is 1, as the
+        /// item's.
         /// </summary>
         void MergeAttribute(DataFormItem propertyItem, DataFormItemPositionAttribute position) {
             propertyItem.RowOrder = position.RowOrder;

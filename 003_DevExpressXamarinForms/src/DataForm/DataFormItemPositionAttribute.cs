@@ -13,7 +13,7 @@ namespace DevExpress.XamarinForms.DataForm {
         /// <summary>
         /// Gets or sets the number of rows allocated to the field. 
         /// </summary>
-        public int RowSpan { get; set; }
+        public int RowSpan { get; set; } = 1;
         /// <summary>
         /// Gets or sets the field order in the row.
         /// </summary>        
