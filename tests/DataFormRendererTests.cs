@@ -17,7 +17,7 @@ using NativeEditorType = Com.Devexpress.Editors.DataForm.Protocols.EditorType;
 
 namespace Tests {
     public class DataFormRendererTests {
-        enum Priority { Low, Normal, Urgent }
+        enum Priority { Low = 1, Normal = 2, Urgent = 3 }
 
         class Order {
             [DataFormDisplayOptions(LabelText = "Recipient", GroupName = "Address")]
@@ -173,6 +173,11 @@ namespace Tests {
             var combo = (DevExpress.Xamarin.Android.Editors.ComboBoxEdit)picker.View;
             Assert.Equal(1, combo.SelectedIndex);
             Assert.Equal("Normal", native.Provider.GetEditorDisplayText(g, e, picker.Value));
+
+            (g, e) = native.Find("Time");
+            var time = native.CreateEditor(g, e);
+            time.Value = null;
+            Assert.Null(time.Value);
         }
 
         [Fact]
@@ -201,6 +206,8 @@ namespace Tests {
         [Fact]
         public void CommitValidateAndResetReachTheNativeForm() {
             var native = new NativeSide();
+            native.Form.Groups.Add(new DataFormGroup("Empty") { Order = -5 });
+            native.Form.Items.Add(new DataFormTextItem { FieldName = "Weight" });
             var (g, e) = native.Find("Weight");
             native.Form.CommitMode = DevExpress.XamarinForms.DataForm.CommitMode.Manually;
             native.Form.Commit();
@@ -213,6 +220,7 @@ namespace Tests {
             Assert.Contains($"commit({g}, {e})", calls);
             Assert.Contains($"validate({g}, {e})", calls);
             Assert.Contains($"resetEditorValue({g}, {e})", calls);
+            Assert.Equal(2, calls.Count(c => c.StartsWith("validate(")));
         }
 
         [Fact]
@@ -226,12 +234,14 @@ namespace Tests {
         }
 
         [Fact]
-        public void GroupOwnLastRowSeparatorAndFormEnabledStateReachTheNativeForm() {
+        public void GroupSettingsAndFormEnabledStateReachTheNativeForm() {
             var native = new NativeSide();
             native.Form.IsLastRowSeparatorVisible = true;
             native.Form.Groups.Single(x => x.GroupName == "Address").IsLastRowSeparatorVisible = false;
             Assert.False(native.Provider.GetGroup(native.Find("Name").Group).LastRowSeparatorVisible);
             Assert.True(native.Provider.GetGroup(native.Find("Weight").Group).LastRowSeparatorVisible);
+            native.Form.GroupHeaderFontSize = 14.5;
+            Assert.Equal(14.5f, native.Provider.GetGroup(native.Find("Name").Group).HeaderFontSize);
 
             native.Form.IsEnabled = false;
             Assert.False(native.View.Enabled);

@@ -126,9 +126,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
                 info.HeaderFontColor = xfDataForm.GroupHeaderTextColor.ToAndroid().ToArgb();
             }
             if(group.GetActualValue(g => g.HeaderFontSize, "HeaderFontSize") == null) {
-                // This size is cast to int, unlike the float in GetGroupInfo, so a fractional
-                // form-level size such as 14.5 reaches the native side as 14.
-                info.HeaderFontSize = (int)xfDataForm.GroupHeaderFontSize;
+                info.HeaderFontSize = (float)xfDataForm.GroupHeaderFontSize;
             }
             if(group.GetActualValue(g => g.HeaderPadding, "HeaderPadding") == null) {
                 var headerPadding = xfDataForm.GroupHeaderPadding;
@@ -385,7 +383,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
             var item = dataSource.GetItem(groupId, editorId);
             if(value == null)
                 return null;
-            return item.GetDisplayText(ValueConverter.ConvertFromNative(item.GetActualPropertyType(), value));
+            return item.GetDisplayText(DataFormValueProcessor.ConvertFromNative(value, item));
         }
         public override Java.Lang.Object GetSourcePropertyValue(int groupId, int editorId) {
             var item = dataSource.GetItem(groupId, editorId);

@@ -60,10 +60,8 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
 
             foreach(var group in dataSource.GetGroups()) {
                 var itemsSourceInGroup = dataSource.GetGroupItems(@group.GroupName);
-                // A group with no items source stops the search and returns only the pairs found
-                // in earlier groups.
                 if(itemsSourceInGroup == null)
-                    return pathList;
+                    continue;
 
                 var groupIndex = dataSource.GetGroupIndex(@group.GroupName);
                 for(var i = 0; i < itemsSourceInGroup.Count; i++) {
@@ -85,7 +83,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm {
             var allValuesValid = true;
             var pathList = GetPathForProperty(propertyName);
             foreach(var path in pathList)
-                allValuesValid = allValuesValid && DataFormView.Validate(path.Item1, path.Item2);
+                allValuesValid = DataFormView.Validate(path.Item1, path.Item2) && allValuesValid;
 
             return allValuesValid;
         }

@@ -76,6 +76,10 @@ namespace Java.Lang {
             return new Boolean(value);
         }
 
+        public static implicit operator Object(int value) {
+            return new Integer(value);
+        }
+
         public static implicit operator Object(long value) {
             return new Long(value);
         }

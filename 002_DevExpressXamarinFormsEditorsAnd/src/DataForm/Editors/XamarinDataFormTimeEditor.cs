@@ -14,8 +14,8 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors
         }
 
         protected override Object GetValue() {
-            
-            // Returns milliseconds even when no time is set.
+            if(NativeView.Time == null)
+                return null;
             return NativeView.TimeInMillis;
         }
 
@@ -39,7 +39,7 @@ namespace DevExpress.XamarinForms.Editors.Android.DataForm.Editors
         }
 
         protected override Object GetCurrentValue() {
-            return NativeView.TimeInMillis;
+            return GetValue();
         }
     }
 }
