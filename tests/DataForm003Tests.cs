@@ -152,6 +152,16 @@ namespace Tests {
             Assert.Equal("Rex", handItem.GetValue());
         }
 
+        [Fact]
+        public void HandItemWithoutGenerationReadsANewObjectOfAnotherType() {
+            var form = new DataFormView { IsAutoGenerationEnabled = false };
+            var name = new DataFormTextItem { FieldName = "Name" };
+            form.Items.Add(name);
+            Xamarin.Forms.Platform.Android.Platform.CreateRendererWithContext(form, new Android.Content.Context());
+            form.DataObject = new Pet { Name = "Bo" };
+            Assert.Equal("Bo", name.GetValue());
+        }
+
         public class Address {
             public string Name { get; set; }
             [DataFormDisplayOptions(GroupName = "Contact")]

@@ -53,18 +53,20 @@ namespace Tests {
             public Context Context;
             public Order Order;
             public DataFormView Form;
+            public DataFormRenderer Renderer;
             public DevExpress.Xamarin.Android.Editors.DataFormView View;
             public DXDataFormDataProvider Provider;
             public DataFormEditorFactory Factory;
 
-            public NativeSide() {
+            public NativeSide(Action<DataFormView> setUp = null) {
                 Context = new Context();
                 Xamarin.Forms.Forms.Init(Context, null);
                 Initializer.Init();
                 Order = new Order();
                 Form = new DataFormView { DataObject = Order };
-                var renderer = (DataFormRenderer)Platform.CreateRendererWithContext(Form, Context);
-                View = renderer.Control;
+                setUp?.Invoke(Form);
+                Renderer = (DataFormRenderer)Platform.CreateRendererWithContext(Form, Context);
+                View = Renderer.Control;
                 var initialize = JavaHeap.CallsOf(View).Single(c => c.Name == "initialize");
                 Provider = Java.Lang.Object.GetObject<DXDataFormDataProvider>((IntPtr)initialize.Args[0], JniHandleOwnership.DoNotTransfer);
                 Factory = Java.Lang.Object.GetObject<DataFormEditorFactory>((IntPtr)initialize.Args[1], JniHandleOwnership.DoNotTransfer);
@@ -242,9 +244,34 @@ namespace Tests {
             Assert.True(native.Provider.GetGroup(native.Find("Weight").Group).LastRowSeparatorVisible);
             native.Form.GroupHeaderFontSize = 14.5;
             Assert.Equal(14.5f, native.Provider.GetGroup(native.Find("Name").Group).HeaderFontSize);
+            native.Form.RowSeparatorColor = Xamarin.Forms.Color.Blue;
+            native.Form.RowSeparatorThickness = 1;
+            var address = native.Form.Groups.Single(x => x.GroupName == "Address");
+            address.RowSeparatorColor = Xamarin.Forms.Color.Transparent;
+            address.RowSeparatorThickness = 0;
+            var info = native.Provider.GetGroup(native.Find("Name").Group);
+            Assert.Equal((Xamarin.Forms.Color.Transparent.ToAndroid().ToArgb(), 0), (info.SeparatorColor, info.SeparatorThickness));
 
             native.Form.IsEnabled = false;
             Assert.False(native.View.Enabled);
+        }
+
+        [Fact]
+        public void HandItemGetsItsEditorAndADisposedRendererLeavesTheNativeFormAlone() {
+            var native = new NativeSide(form => {
+                form.IsAutoGenerationEnabled = false;
+                form.Items.Add(new DataFormTextItem { FieldName = "Name" });
+            });
+            var (g, e) = native.Find("Name");
+            Assert.Equal("Ann Lee", native.CreateEditor(g, e).Value.ToString());
+
+            native.Renderer.Dispose();
+            Assert.Null(Record.Exception(() => {
+                native.Form.DataObject = new Order();
+                native.Form.Items[0].LabelText = "Who";
+                native.Form.ValidationMode = DevExpress.XamarinForms.DataForm.CommitMode.PropertyChanged;
+                native.Form.Groups[0].HeaderText = "Main";
+            }));
         }
     }
 }

@@ -165,12 +165,12 @@ namespace DevExpress.XamarinForms.DataForm {
             }
         }
 
-        /// <summary>
-        /// The item property and group property handlers and both DataFormView property
-        /// handlers stay attached after Dispose.
-        /// </summary>
         public void Dispose() {
             if(dataForm != null) {
+                dataForm.PropertyChanging -= DataFormOnPropertyChanging;
+                dataForm.PropertyChanged -= DataFormOnPropertyChanged;
+                dataForm.ItemsInternal.ItemPropertyChanged -= ItemOnPropertyChanged;
+                dataForm.GroupsInternal.ItemPropertyChanged -= GroupOnPropertyChanged;
                 if(dataForm.Items != null) {
                     dataSource.DataFormItemsChanged -= DataFormItemsOnCollectionChanged;
                 }

@@ -42,6 +42,7 @@ namespace DevExpress.XamarinForms.DataForm {
             SubscribeItems(dataForm.Items);
             SubscribeGroups(dataForm.Groups);
             ItemsAutoGeneration(this.dataForm);
+            ResetItemsCache();
             ResetItemsDataProvider();
             GenerateGroups();
         }
@@ -256,7 +257,6 @@ namespace DevExpress.XamarinForms.DataForm {
             ResetGenerator();
             if(!itemsSetIsClass) {
                 ItemsAutoGeneration(dataForm);
-                return;
             }
 
             ResetItemsDataProvider();

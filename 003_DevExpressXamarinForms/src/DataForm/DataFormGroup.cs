@@ -35,9 +35,9 @@ namespace DevExpress.XamarinForms.DataForm {
 			(DataFormGroup o) => o.HeaderFontSize, (double)(-1));
 		public static readonly BindableProperty HeaderPaddingProperty = SettingsBindingUtils.Instance.CreateBindableProperty(
 			(DataFormGroup o) => o.HeaderPadding, (Thickness)(-1));
-		public static readonly BindableProperty RowSeparatorColorProperty = Core.Internal.BindingUtils.Instance.CreateBindableProperty(
+		public static readonly BindableProperty RowSeparatorColorProperty = SettingsBindingUtils.Instance.CreateBindableProperty(
 			(DataFormGroup o) => o.RowSeparatorColor, Color.Transparent);
-		public static readonly BindableProperty RowSeparatorThicknessProperty = Core.Internal.BindingUtils.Instance.CreateBindableProperty(
+		public static readonly BindableProperty RowSeparatorThicknessProperty = SettingsBindingUtils.Instance.CreateBindableProperty(
 			(DataFormGroup o) => o.RowSeparatorThickness, (double)0);
 		public static readonly BindableProperty IsLastRowSeparatorVisibleProperty = SettingsBindingUtils.Instance.CreateBindableProperty(
 			(DataFormGroup o) => o.IsLastRowSeparatorVisible, false);

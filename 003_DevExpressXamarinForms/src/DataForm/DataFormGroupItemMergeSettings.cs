@@ -9,7 +9,7 @@ namespace DevExpress.XamarinForms.DataForm {
             "AllowCollapse", "ContentPadding", "EditorHorizontalSpacing",
             "HeaderBackgroundColor", "ContentBackgroundColor", "HeaderFontAttributes",
             "HeaderTextColor", "HeaderFontFamily", "HeaderFontSize", "HeaderPadding", "IsHeaderVisible",
-            "IsLastRowSeparatorVisible"
+            "IsLastRowSeparatorVisible", "RowSeparatorColor", "RowSeparatorThickness"
         };
     }
 }
